@@ -1,11 +1,9 @@
 namespace quaravio
 {
     using DidiSoft.Pgp;
-    using DidiSoft.Pgp.Utilities;
     using quaravio.Properties;
     using System;
     using System.DirectoryServices;
-    using System.DirectoryServices.AccountManagement;
     using System.Net.Http;
     using System.Runtime.CompilerServices;
     using System.Security;

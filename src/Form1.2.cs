@@ -9,17 +9,8 @@ using System.Threading;
 using System.Windows.Forms;
 using DidiSoft.Pgp;
 using DidiSoft.Pgp.Exceptions;
-using DidiSoft.Pgp.KeyStore.LDAP;
-using DidiSoft.Pgp.KeyStore.MasterKeyPair;
-using Encrypt_Decrypt_Library;
-using KellermanSoftware.NetEncryptionLibrary;
 using LogicNP.CryptoLicensing;
 using quaravio.Clipboard;
-using quaravio.ftp;
-using quaravio.RandomNumber;
-using quaravio.SearchKeyServer;
-using quaravio.Strong_Password_Check;
-using quaravio.WinSCP;
 using Org.BouncyCastle.Asn1;
 using Org.BouncyCastle.Asn1.Sec;
 using Org.BouncyCastle.Asn1.TeleTrust;
@@ -32,12 +23,6 @@ using Org.BouncyCastle.Crypto.Signers;
 using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Security;
 using PasswordStrengthControlLib;
-using Renci.SshNet;
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
-using Win32;
-using zxing;
-using zxing.common;
 
 namespace quaravio {
     public partial class Form1 : Form {

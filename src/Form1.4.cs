@@ -9,21 +9,14 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security;
 using System.Windows.Forms;
 
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Parsing;
-using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Interactive;
 
 
 
-using KellermanSoftware.NetEncryption;
 using PasswordStrengthControlLib;
 using ZXing;
 
 using DidiSoft.Pgp;
 
-using DidiSoft.BouncyCastle.Openssl;
-using X509Dll;
 using LogicNP.CryptoLicensing;
 using System.IO.Compression;
 

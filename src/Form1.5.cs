@@ -15,7 +15,6 @@ using System.Diagnostics;
 using System.Linq;
 
 
-using System.DirectoryServices.AccountManagement;
 using System.DirectoryServices;
 
 namespace quaravio {

@@ -1,9 +1,6 @@
 using DidiSoft.Pgp;
-using DidiSoft.Pgp.KeyMaterial;
 using LogicNP.CryptoLicensing;
 using Microsoft.Win32;
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
 using System;
 using System.ComponentModel;
 using System.DirectoryServices;

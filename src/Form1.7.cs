@@ -15,7 +15,6 @@ using Org.BouncyCastle.Crypto.Encodings;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Crypto.Agreement.Srp;
-using PasswordStrength.ClassLib;
 
 
 

@@ -50,6 +50,11 @@ namespace quaravio
         private static System.Security.SecureString SecureClipboardDecryptPassword;
         #endregion
 
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         #region Controls
         /// <summary>
         /// By Windows Forms designer convention this container holds the non-control components
