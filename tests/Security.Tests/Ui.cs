@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Security.Tests
+{
+    /// <summary>
+    /// Runs test code on an STA thread, as the program's Main does, and answers the message boxes
+    /// the program shows under Mono, keeping their texts.
+    /// </summary>
+    internal static class Ui
+    {
+        static Ui()
+        {
+            // Mono takes ApplicationData from XDG_CONFIG_HOME: the key store of a test run lives
+            // in a folder of its own, never in the user's.
+            string home = Path.Combine(Path.GetTempPath(), "security-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            ConfigHome = home;
+        }
+
+        public static string ConfigHome { get; }
+
+        public static void Run(Action action)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+    }
+
+    /// <summary>
+    /// While it lives, presses a button of every message box that opens: the next queued answer
+    /// where one is queued, else the first button. Each box's text is kept in Texts.
+    /// </summary>
+    internal sealed class MessageBoxes : IDisposable
+    {
+        private static readonly Type BoxType = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+
+        public MessageBoxes(params DialogResult[] answers)
+        {
+            foreach (DialogResult answer in answers)
+            {
+                this.answers.Enqueue(answer);
+            }
+            timer.Tick += (s, e) => Answer();
+            timer.Start();
+        }
+
+        public List<string> Texts { get; } = new List<string>();
+
+        /// <summary>The types of the other forms that were open while a box was answered.</summary>
+        public List<Type> FormsBeside { get; } = new List<Type>();
+
+        public string Last => Texts.LastOrDefault();
+
+        private void Answer()
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == BoxType && f.Visible);
+            if (box == null)
+            {
+                return;
+            }
+            FormsBeside.AddRange(Application.OpenForms.Cast<Form>().Where(f => f != box).Select(f => f.GetType()));
+            Texts.Add((string)BoxType.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            var buttons = (Button[])BoxType.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            DialogResult wanted = answers.Count > 0 ? answers.Dequeue() : buttons.First(b => b != null).DialogResult;
+            buttons.First(b => b != null && b.DialogResult == wanted).PerformClick();
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+}
