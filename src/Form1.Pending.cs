@@ -12,26 +12,11 @@ namespace quaravio
     /// </summary>
     public partial class Form1
     {
+        private void ShowKeyList()
+        {
+        }
+
         private void InitializeComponentPart2()
-        {
-        }
-
-        private KeyStore KeyStoreOpenDoor(string location, string password)
-        {
-            throw new NotImplementedException();
-        }
-
-        private static string Sha256FromStringToBase64(string userName, string password)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string ShowVersion()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void RefreshKeys()
         {
         }
 
@@ -81,22 +66,6 @@ namespace quaravio
         }
 
         private void pnFrontDoorTop_TabIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void txtUserName_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void btnClear_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void txtMasterPassword_TextChanged(object sender, EventArgs e)
         {
         }
 
@@ -757,22 +726,6 @@ namespace quaravio
         }
 
         private void btnPDF_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void listKeys_ColumnClick(object sender, ColumnClickEventArgs e)
-        {
-        }
-
-        private void listKeys_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void listKeys_Enter(object sender, EventArgs e)
-        {
-        }
-
-        private void listKeys_MouseDown(object sender, MouseEventArgs e)
         {
         }
 
