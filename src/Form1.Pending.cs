@@ -553,30 +553,6 @@ namespace quaravio
         {
         }
 
-        private void cmbType_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void CheckBox2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void txtPassword_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void txtPassword_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void btnGeneratePassword_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCreateKey_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnBrowse_Click(object sender, EventArgs e)
         {
         }
