@@ -441,9 +441,7 @@ namespace quaravio {
                             MessageBox.Show("None Trust already set.", "NO ACTION", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
-                        // The level written here is what GetTrust returns below, and that decides
-                        // which message appears.
-                        keyStore1.SetTrust(keyPairInformation.KeyIdLongHex, TrustLevel.Unknown);
+                        keyStore1.SetTrust(keyPairInformation.KeyIdLongHex, TrustLevel.None);
                         RefreshKeys();
                         if (keyStore1.GetTrust(keyPairInformation.KeyIdLongHex).ToString() == "None")
                         {

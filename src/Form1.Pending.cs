@@ -20,16 +20,6 @@ namespace quaravio
         {
         }
 
-        public SecureString SecurePassData(SecureString password)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string EncryptClipboardOnly(string recipientKeyIdHex)
-        {
-            throw new NotImplementedException();
-        }
-
         private void InstallCertificate(byte[] certificate, string password)
         {
             throw new NotImplementedException();
@@ -702,18 +692,6 @@ namespace quaravio
         }
 
         private void btnPDF_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void CopyPubKeyContextMenuStrip_Opening(object sender, CancelEventArgs e)
-        {
-        }
-
-        private void getFingerprintToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void subKeyHexToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 

@@ -37,6 +37,8 @@ namespace DidiSoft.Pgp
         /// <summary>DateTime.MaxValue for a key that never expires.</summary>
         public DateTime ExpirationTime => Expiry(PublicKeyRing.GetPublicKey());
 
+        public bool IsExpired => ExpirationTime < DateTime.UtcNow;
+
         public SubKey[] SubKeys { get; }
 
         /// <summary>True when the password opens this key's private key.</summary>

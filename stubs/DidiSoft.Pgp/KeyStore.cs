@@ -161,6 +161,12 @@ namespace DidiSoft.Pgp
             }
         }
 
+        /// <summary>The secret key (master or sub key) with this key ID, or null.</summary>
+        internal PgpSecretKey FindSecretKey(long keyId)
+        {
+            return secretRings.GetSecretKey(keyId);
+        }
+
         private PgpPublicKeyRing RequireRing(string userIdOrKeyId)
         {
             PgpPublicKeyRing ring = FindRing(userIdOrKeyId);

@@ -55,7 +55,8 @@ namespace Security.Tests
 
     /// <summary>
     /// While it lives, presses a button of every message box that opens: the next queued answer
-    /// where one is queued, else the first button. Each box's text is kept in Texts.
+    /// where one is queued, else the first button. Each box's text is kept in Texts. It also
+    /// answers the private-key password dialog.
     /// </summary>
     internal sealed class MessageBoxes : IDisposable
     {
@@ -80,8 +81,21 @@ namespace Security.Tests
 
         public string Last => Texts.LastOrDefault();
 
+        /// <summary>
+        /// Typed into the private-key password dialog (frmClipboard), which is then confirmed;
+        /// null cancels it.
+        /// </summary>
+        public string ClipboardPassword { get; set; }
+
         private void Answer()
         {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is quaravio.Clipboard.frmClipboard && f.Visible);
+            if (dialog != null)
+            {
+                dialog.Controls["txtPKP"].Text = ClipboardPassword ?? "";
+                ((Button)dialog.Controls[ClipboardPassword == null ? "btnCancel" : "btnPKP"]).PerformClick();
+                return;
+            }
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == BoxType && f.Visible);
             if (box == null)
             {
