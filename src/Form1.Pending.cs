@@ -12,10 +12,6 @@ namespace quaravio
     /// </summary>
     public partial class Form1
     {
-        private void InitializeComponentPart2()
-        {
-        }
-
         private KeyStore KeyStoreOpenDoor(string location, string password)
         {
             throw new NotImplementedException();
@@ -78,10 +74,6 @@ namespace quaravio
         private void GetCertificateExtensions()
         {
             throw new NotImplementedException();
-        }
-
-        private void pnFrontDoorTop_TabIndexChanged(object sender, EventArgs e)
-        {
         }
 
         private void txtUserName_KeyDown(object sender, KeyEventArgs e)
@@ -776,6 +768,10 @@ namespace quaravio
         {
         }
 
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+        }
+
         private void CopyPubKeyContextMenuStrip_Opening(object sender, CancelEventArgs e)
         {
         }
@@ -785,46 +781,6 @@ namespace quaravio
         }
 
         private void subKeyHexToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void timer1_Tick(object sender, EventArgs e)
-        {
-        }
-
-        private void pnX509SubMenu_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
-        private void panel40_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu2_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu1_MouseLeave(object sender, EventArgs e)
         {
         }
 
@@ -865,18 +821,6 @@ namespace quaravio
         }
 
         private void bwAdminCheck_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-        }
-
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
-        {
-        }
-
-        private void Form1_Load(object sender, EventArgs e)
-        {
-        }
-
-        private void Form1_Resize(object sender, EventArgs e)
         {
         }
     }
