@@ -99,6 +99,7 @@ namespace quaravio
         /// </summary>
         private void ShowWorkPanel(Panel panel, bool keyList)
         {
+            AcceptButton = null;
             pnSubMaster.Visible = false;
             pnX509SubMenu.Visible = false;
             foreach (Control control in splitContainer1.Panel1.Controls)
@@ -148,8 +149,11 @@ namespace quaravio
             for (int i = 0; i < buttons.Length; i++)
             {
                 buttons[i].Visible = i < texts.Length;
-                buttons[i].Text = i < texts.Length ? texts[i] : "";
-                buttons[i].Tag = i < texts.Length ? panels[i] : null;
+                if (i < texts.Length)
+                {
+                    buttons[i].Text = texts[i];
+                    buttons[i].Tag = panels[i];
+                }
                 if (i < separators.Length)
                 {
                     separators[i].Visible = i + 1 < texts.Length;
