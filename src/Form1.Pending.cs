@@ -12,13 +12,6 @@ namespace quaravio
     /// </summary>
     public partial class Form1
     {
-        private void ShowKeyList()
-        {
-        }
-
-        private void InitializeComponentPart2()
-        {
-        }
 
         private void InstallCertificate(byte[] certificate, string password)
         {
@@ -53,10 +46,6 @@ namespace quaravio
         private void GetCertificateExtensions()
         {
             throw new NotImplementedException();
-        }
-
-        private void pnFrontDoorTop_TabIndexChanged(object sender, EventArgs e)
-        {
         }
 
         private void btnClearSign_Click(object sender, EventArgs e)
@@ -695,46 +684,6 @@ namespace quaravio
         {
         }
 
-        private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void timer1_Tick(object sender, EventArgs e)
-        {
-        }
-
-        private void pnX509SubMenu_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
-        private void panel40_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu2_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509SubMenu1_MouseLeave(object sender, EventArgs e)
-        {
-        }
-
         private void bwDetachedVerifyFile_DoWork(object sender, DoWorkEventArgs e)
         {
         }
@@ -775,16 +724,5 @@ namespace quaravio
         {
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
-        {
-        }
-
-        private void Form1_Load(object sender, EventArgs e)
-        {
-        }
-
-        private void Form1_Resize(object sender, EventArgs e)
-        {
-        }
     }
 }
