@@ -94,11 +94,17 @@ namespace quaravio
         }
 
         /// <summary>
-        /// Shows one panel of Panel1 and hides the others and the pop-ups. With keyList, Panel2
+        /// Shows one panel of Panel1 and hides the others and the pop-ups, once signed in. With keyList, Panel2
         /// shows the key list below the panel's content; without, Panel2 is collapsed.
         /// </summary>
         private void ShowWorkPanel(Panel panel, bool keyList)
         {
+            // Until the user has signed in, every menu leads back to the front door.
+            if (strPassword.Length < 1 && panel != pnFrontDoorTop)
+            {
+                ShowFrontDoor();
+                return;
+            }
             AcceptButton = null;
             pnSubMaster.Visible = false;
             pnX509SubMenu.Visible = false;

@@ -13,6 +13,7 @@ namespace Security.Tests
         /// <summary>Signs in, adds a key, lists it and selects its row, as a right click does.</summary>
         private static KeyPairInformation SelectNewKey(Form1 form, string userId)
         {
+            form.Show();
             form.SignIn();
             KeyPairInformation key = KeyStoreTests.AddKey(form, userId);
             form.Call("RefreshKeys");
@@ -43,6 +44,25 @@ namespace Security.Tests
                     Assert.Contains("Comment: Copy Key <copy@example.com>", armored);
                     Assert.Contains("Comment: Fingerprint: " + key.Fingerprint.ToUpper(), armored);
                     Assert.Equal("The Public Key from User ID: \"" + key.KeyIdHex + "\" has been copied to the clipboard.", boxes.Last);
+                }
+            });
+        }
+
+        [Fact]
+        public void SelectUserIdFillsTheKeyFieldOfTheOpenPanel()
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Form1())
+                using (var boxes = new MessageBoxes())
+                {
+                    KeyPairInformation key = SelectNewKey(form, "Select Key <select@example.com>");
+                    form.Get<Button>("btnFileTask").PerformClick();
+                    form.Get<Button>("btnSubMaster1").PerformClick();
+                    Menu(form, "CopyPublicKeyToolStripMenuItem");
+                    Assert.Equal("Select User-ID", form.Get<ContextMenuStrip>("CopyPubKeyContextMenuStrip").Items[0].Text);
+                    Assert.Equal(key.KeyIdHex, form.Get<TextBox>("txtFileEncryptUserID").Text);
+                    Assert.Empty(boxes.Texts);
                 }
             });
         }

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using quaravio;
 using Xunit;
@@ -8,10 +7,7 @@ namespace Security.Tests
 {
     public class NavigationTests
     {
-        private static Control Field(Form1 form, string name)
-        {
-            return (Control)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
+        private static Control Field(Form1 form, string name) => form.Get<Control>(name);
 
         [Fact]
         public void EveryMenuButtonShowsItsPanelAndTheLockReturnsToTheFrontDoor()
@@ -31,6 +27,12 @@ namespace Security.Tests
                     }
 
                     Shows("pnFrontDoorTop", "pnFrontDoorBottom");
+                    Click("btnLockProgram");
+                    Click("btnComposeKey");
+                    Click("btnFileTask");
+                    Shows("pnFrontDoorTop", "pnFrontDoorBottom");
+                    form.SignIn();
+                    Shows("pnHoldMenus", "pnKeyStore");
                     var master = new[]
                     {
                         ("btnSetMasterPassword", "pnChangePassword"), ("btnComposeKey", "pnComposeKey"), ("btnImport", "pnImportPKIKeys"),

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -29,23 +30,47 @@ namespace Security.Tests
 
         public static string ConfigHome { get; }
 
+        /// <summary>
+        /// One STA thread runs every test's UI code: Mono's X11 driver (the clipboard among it)
+        /// answers on the thread that first used it.
+        /// </summary>
+        private static readonly BlockingCollection<Action> Work = StartUiThread();
+
+        private static BlockingCollection<Action> StartUiThread()
+        {
+            var work = new BlockingCollection<Action>();
+            var thread = new Thread(() =>
+            {
+                foreach (Action next in work.GetConsumingEnumerable())
+                {
+                    next();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return work;
+        }
+
         public static void Run(Action action)
         {
             Exception failure = null;
-            var thread = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                try
+                Work.Add(() =>
                 {
-                    action();
-                }
-                catch (Exception ex)
-                {
-                    failure = ex;
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+                    try
+                    {
+                        action();
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                    }
+                    done.Set();
+                });
+                done.Wait();
+            }
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);
@@ -104,8 +129,13 @@ namespace Security.Tests
             FormsBeside.AddRange(Application.OpenForms.Cast<Form>().Where(f => f != box).Select(f => f.GetType()));
             Texts.Add((string)BoxType.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
             var buttons = (Button[])BoxType.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            DialogResult wanted = answers.Count > 0 ? answers.Dequeue() : buttons.First(b => b != null).DialogResult;
-            buttons.First(b => b != null && b.DialogResult == wanted).PerformClick();
+            // Mono's buttons carry no DialogResult of their own: they are told apart by their text.
+            Button button = answers.Count > 0 ? buttons.First(b => b != null && b.Text.Replace("&", "") == answers.Peek().ToString()) : buttons.First(b => b != null);
+            if (answers.Count > 0)
+            {
+                answers.Dequeue();
+            }
+            button.PerformClick();
         }
 
         public void Dispose()
