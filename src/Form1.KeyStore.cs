@@ -68,7 +68,6 @@ namespace quaravio
             _attempts = 0;
             txtMasterPassword.Clear();
             textBox3.Clear();
-            AcceptButton = null;
             ShowKeyList();
             RefreshKeys();
         }

@@ -82,14 +82,13 @@ namespace quaravio
         }
 
         /// <summary>
-        /// Panel1 shows only pnFrontDoorTop and Panel2 only pnFrontDoorBottom; Enter signs in.
+        /// Panel1 shows only pnFrontDoorTop and Panel2 only pnFrontDoorBottom.
         /// </summary>
         private void ShowFrontDoor()
         {
             ShowWorkPanel(pnFrontDoorTop, true);
             pnKeyStore.Visible = false;
             pnFrontDoorBottom.Visible = true;
-            AcceptButton = btnOK;
             ActiveControl = txtMasterPassword;
         }
 
@@ -105,7 +104,6 @@ namespace quaravio
                 ShowFrontDoor();
                 return;
             }
-            AcceptButton = null;
             pnSubMaster.Visible = false;
             pnX509SubMenu.Visible = false;
             foreach (Control control in splitContainer1.Panel1.Controls)

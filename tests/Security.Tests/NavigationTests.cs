@@ -81,7 +81,6 @@ namespace Security.Tests
 
                     Click("btnLockProgram");
                     Shows("pnFrontDoorTop", "pnFrontDoorBottom");
-                    Assert.Same(Field(form, "btnOK"), form.AcceptButton);
                     form.Close();
                 }
             });
