@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace quaravio
@@ -23,7 +22,6 @@ namespace quaravio
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(strKSLocation));
             foreach (Button button in SubMenuButtons)
             {
                 button.Click += new System.EventHandler(btnSubMaster_Click);
