@@ -161,13 +161,38 @@ namespace DidiSoft.Pgp
             }
         }
 
+        /// <summary>
+        /// Puts the key rings into the store, in place of the rings of the same master key, and
+        /// saves it; a null secret ring keeps the secret ring the store has.
+        /// </summary>
+        internal void PutKeyRings(PgpPublicKeyRing publicRing, PgpSecretKeyRing secretRing)
+        {
+            long keyId = publicRing.GetPublicKey().KeyId;
+            PgpPublicKeyRing oldPublic = publicRings.GetPublicKeyRing(keyId);
+            if (oldPublic != null)
+            {
+                publicRings = PgpPublicKeyRingBundle.RemovePublicKeyRing(publicRings, oldPublic);
+            }
+            publicRings = PgpPublicKeyRingBundle.AddPublicKeyRing(publicRings, publicRing);
+            PgpSecretKeyRing oldSecret = secretRings.GetSecretKeyRing(keyId);
+            if (secretRing != null && oldSecret != null)
+            {
+                secretRings = PgpSecretKeyRingBundle.RemoveSecretKeyRing(secretRings, oldSecret);
+            }
+            if (secretRing != null)
+            {
+                secretRings = PgpSecretKeyRingBundle.AddSecretKeyRing(secretRings, secretRing);
+            }
+            Save();
+        }
+
         /// <summary>The secret key (master or sub key) with this key ID, or null.</summary>
         internal PgpSecretKey FindSecretKey(long keyId)
         {
             return secretRings.GetSecretKey(keyId);
         }
 
-        private PgpPublicKeyRing RequireRing(string userIdOrKeyId)
+        internal PgpPublicKeyRing RequireRing(string userIdOrKeyId)
         {
             PgpPublicKeyRing ring = FindRing(userIdOrKeyId);
             if (ring == null)
@@ -177,7 +202,7 @@ namespace DidiSoft.Pgp
             return ring;
         }
 
-        private PgpPublicKeyRing FindRing(string userIdOrKeyId)
+        internal PgpPublicKeyRing FindRing(string userIdOrKeyId)
         {
             string id = (userIdOrKeyId ?? string.Empty).Trim();
             foreach (PgpPublicKeyRing ring in publicRings.GetKeyRings())

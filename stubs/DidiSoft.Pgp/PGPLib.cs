@@ -11,7 +11,7 @@ using Org.BouncyCastle.Security;
 
 namespace DidiSoft.Pgp
 {
-    public class PGPLib
+    public partial class PGPLib
     {
         public bool IntegrityProtectArchives { get; set; }
 
@@ -20,27 +20,12 @@ namespace DidiSoft.Pgp
         /// <summary>Encrypts the text to the recipient's key in the store, as an armored message.</summary>
         public string EncryptString(string plainString, KeyStore keyStore, string recipientId)
         {
-            KeyPairInformation recipient = keyStore.GetKey(recipientId);
-            if (recipient == null)
-            {
-                throw new PGPException("No key found for " + recipientId);
-            }
-            PgpPublicKey encryptionKey = recipient.PublicKeyRing.GetPublicKeys().Cast<PgpPublicKey>()
-                .Where(k => k.IsEncryptionKey && !k.IsRevoked()).OrderBy(k => k.IsMasterKey).FirstOrDefault();
-            if (encryptionKey == null)
-            {
-                throw new PGPException("The key " + recipientId + " has no key for encryption.");
-            }
+            PgpPublicKey encryptionKey = EncryptionKey(keyStore, recipientId);
             byte[] data = Encoding.UTF8.GetBytes(plainString);
             using (MemoryStream output = new MemoryStream())
             {
-                using (ArmoredOutputStream armor = new ArmoredOutputStream(output))
+                using (ArmoredOutputStream armor = Armor(output))
                 {
-                    armor.ResetHeaders();
-                    if (!string.IsNullOrEmpty(AsciiVersionHeader))
-                    {
-                        armor.SetHeader(ArmoredOutputStream.HeaderVersion, AsciiVersionHeader);
-                    }
                     PgpEncryptedDataGenerator generator = new PgpEncryptedDataGenerator(SymmetricKeyAlgorithmTag.Aes256, true, new SecureRandom());
                     generator.AddMethod(encryptionKey);
                     using (Stream encrypted = generator.Open(armor, new byte[1 << 16]))
@@ -123,6 +108,57 @@ namespace DidiSoft.Pgp
                 }
             }
             throw new PGPException("No private key in the key store can decrypt this message.");
+        }
+
+        /// <summary>The recipient's key for encryption that is not revoked, a sub key before the master key.</summary>
+        internal static PgpPublicKey EncryptionKey(KeyStore keyStore, string recipientId)
+        {
+            KeyPairInformation recipient = keyStore.GetKey(recipientId);
+            if (recipient == null)
+            {
+                throw new PGPException("No key found for " + recipientId);
+            }
+            PgpPublicKey encryptionKey = recipient.PublicKeyRing.GetPublicKeys().Cast<PgpPublicKey>()
+                .Where(k => k.IsEncryptionKey && !k.IsRevoked()).OrderBy(k => k.IsMasterKey).FirstOrDefault();
+            if (encryptionKey == null)
+            {
+                throw new PGPException("The key " + recipientId + " has no key for encryption.");
+            }
+            return encryptionKey;
+        }
+
+        /// <summary>
+        /// The signer's master secret key, opened with the password; WrongPasswordException when
+        /// the password does not open it.
+        /// </summary>
+        internal static PgpPrivateKey SigningKey(KeyStore keyStore, string signerId, string password, out PgpSecretKey secretKey)
+        {
+            KeyPairInformation signer = keyStore.GetKey(signerId);
+            if (signer == null || signer.SecretKeyRing == null)
+            {
+                throw new PGPException("No private key found for " + signerId);
+            }
+            secretKey = signer.SecretKeyRing.GetSecretKey();
+            try
+            {
+                return secretKey.ExtractPrivateKey((password ?? string.Empty).ToCharArray());
+            }
+            catch (PgpException)
+            {
+                throw new WrongPasswordException("The password for the private key is not correct.");
+            }
+        }
+
+        /// <summary>ASCII armor over the output, with the version header set on this object.</summary>
+        internal ArmoredOutputStream Armor(Stream output)
+        {
+            ArmoredOutputStream armor = new ArmoredOutputStream(output);
+            armor.ResetHeaders();
+            if (!string.IsNullOrEmpty(AsciiVersionHeader))
+            {
+                armor.SetHeader(ArmoredOutputStream.HeaderVersion, AsciiVersionHeader);
+            }
+            return armor;
         }
     }
 }

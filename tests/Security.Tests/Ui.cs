@@ -81,7 +81,7 @@ namespace Security.Tests
     /// <summary>
     /// While it lives, presses a button of every message box that opens: the next queued answer
     /// where one is queued, else the first button. Each box's text is kept in Texts. It also
-    /// answers the private-key password dialog.
+    /// answers the private-key password dialog and the open, save and folder dialogs.
     /// </summary>
     internal sealed class MessageBoxes : IDisposable
     {
@@ -112,6 +112,9 @@ namespace Security.Tests
         /// </summary>
         public string ClipboardPassword { get; set; }
 
+        /// <summary>The paths the next open, save or folder dialogs are answered with; null cancels one.</summary>
+        public Queue<string> Files { get; } = new Queue<string>();
+
         private void Answer()
         {
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is quaravio.Clipboard.frmClipboard && f.Visible);
@@ -119,6 +122,13 @@ namespace Security.Tests
             {
                 dialog.Controls["txtPKP"].Text = ClipboardPassword ?? "";
                 ((Button)dialog.Controls[ClipboardPassword == null ? "btnCancel" : "btnPKP"]).PerformClick();
+                return;
+            }
+            // Mono's file and folder dialogs are forms of their own, owned by the dialog object.
+            Form fileDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+            if (fileDialog != null)
+            {
+                AnswerFileDialog(fileDialog);
                 return;
             }
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == BoxType && f.Visible);
@@ -136,6 +146,26 @@ namespace Security.Tests
                 answers.Dequeue();
             }
             button.PerformClick();
+        }
+
+        private void AnswerFileDialog(Form dialog)
+        {
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            string path = Files.Count > 0 ? Files.Dequeue() : null;
+            object owner = dialog.GetType().GetField("owner", Private).GetValue(dialog);
+            if (owner is FileDialog)
+            {
+                // It takes its answer from its own file-name box and button.
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = path ?? "";
+                ((Button)typeof(FileDialog).GetField(path == null ? "cancelButton" : "openSaveButton", Private).GetValue(owner)).PerformClick();
+                return;
+            }
+            if (path != null)
+            {
+                ((FolderBrowserDialog)owner).SelectedPath = path;
+            }
+            dialog.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK;
+            dialog.Close();
         }
 
         public void Dispose()
