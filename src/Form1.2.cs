@@ -153,7 +153,7 @@ namespace quaravio {
                             txtQRCode.Text = "";
                             // The old image is cleared before new text is set so a stale QR image
                             // does not stay next to the new value.
-                            pictureBoxQRCode.InitialImage = null;
+                            SetQrImage(null);
                             txtQRCode.Text = id;
                         } else if (rbQrPubKey.Checked) {
                             string name = keyStore1.GetKey(keyPairInformation.UserId).UserId;
@@ -165,7 +165,7 @@ namespace quaravio {
                             // whose fingerprint was shown.
                             string publicKey = keyStore1.ExportPublicKeyAsString(keyPairInformation.KeyIdHex).ToString();
                             txtQrPublicKey.Text = "";
-                            pictureBoxQRCode.InitialImage = null;
+                            SetQrImage(null);
                             txtQrPublicKey.Text = publicKey;
                         }
                     }

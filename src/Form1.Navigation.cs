@@ -26,6 +26,8 @@ namespace quaravio
             {
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
+            // The QR panel starts in Fingerprint mode, set before its handlers were attached.
+            rbFreehand_CheckedChanged(rbFreehand, EventArgs.Empty);
             ShowFrontDoor();
         }
 

@@ -268,42 +268,6 @@ namespace quaravio
         {
         }
 
-        private void txtQrPublicKey_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbFreehand_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbFreehand_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrFingerP_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrFingerP_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrPubKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrPubKey_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSaveQr_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnQRCode_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnGetPubKey_Click(object sender, EventArgs e)
         {
         }
