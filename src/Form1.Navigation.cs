@@ -27,6 +27,9 @@ namespace quaravio
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
             ShowFrontDoor();
+            // The designer checks rbSingleFile before its handler is attached: the wipe panel's state is applied here.
+            rbSingleFile_CheckedChanged(rbSingleFile, EventArgs.Empty);
+            rbMultipleFiles_CheckedChanged(rbMultipleFiles, EventArgs.Empty);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -532,54 +532,6 @@ namespace quaravio
         {
         }
 
-        private void btnBrowse_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDirectoryWipe_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbIncludeSubs_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDirDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDirLocate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttWipe_Click_1(object sender, EventArgs e)
-        {
-        }
-
-        private void buttOpenFile_Click_1(object sender, EventArgs e)
-        {
-        }
-
-        private void lv_DragDrop(object sender, DragEventArgs e)
-        {
-        }
-
-        private void lv_DragEnter(object sender, DragEventArgs e)
-        {
-        }
-
-        private void rbSingleFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnMultipleWipe_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbMultipleFiles_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void btnPeek_Click(object sender, EventArgs e)
         {
         }
