@@ -29,6 +29,9 @@ namespace quaravio
             // The QR panel starts in Fingerprint mode, set before its handlers were attached.
             rbFreehand_CheckedChanged(rbFreehand, EventArgs.Empty);
             ShowFrontDoor();
+            // The designer checks rbSingleFile before its handler is attached: the wipe panel's state is applied here.
+            rbSingleFile_CheckedChanged(rbSingleFile, EventArgs.Empty);
+            rbMultipleFiles_CheckedChanged(rbMultipleFiles, EventArgs.Empty);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
