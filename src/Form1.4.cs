@@ -58,6 +58,7 @@ namespace quaravio
             txtChangePrivateKeyPW.Name = "txtChangePrivateKeyPW";
             txtChangePrivateKeyPW.Size = new System.Drawing.Size(194, 20);
             txtChangePrivateKeyPW.TabIndex = 2;
+            txtChangePrivateKeyPW.UseSystemPasswordChar = true;
             // 
             // txtChangePrivateKeyUserID
             // 
@@ -287,6 +288,7 @@ namespace quaravio
             txtConfirmKSPW.Name = "txtConfirmKSPW";
             txtConfirmKSPW.Size = new System.Drawing.Size(228, 20);
             txtConfirmKSPW.TabIndex = 40;
+            txtConfirmKSPW.UseSystemPasswordChar = true;
             // 
             // txtCurrentKSPW
             // 
@@ -294,6 +296,7 @@ namespace quaravio
             txtCurrentKSPW.Name = "txtCurrentKSPW";
             txtCurrentKSPW.Size = new System.Drawing.Size(229, 20);
             txtCurrentKSPW.TabIndex = 32;
+            txtCurrentKSPW.UseSystemPasswordChar = true;
             // 
             // btnChangeKSPW
             // 
@@ -316,6 +319,7 @@ namespace quaravio
             txtNewKSPW.Name = "txtNewKSPW";
             txtNewKSPW.Size = new System.Drawing.Size(229, 20);
             txtNewKSPW.TabIndex = 33;
+            txtNewKSPW.UseSystemPasswordChar = true;
             // 
             // cbShowNewPassword
             // 

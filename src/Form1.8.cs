@@ -761,6 +761,7 @@ namespace quaravio {
             this.txtSubKeyPriKeyPassword.Name = "txtSubKeyPriKeyPassword";
             this.txtSubKeyPriKeyPassword.Size = new System.Drawing.Size(190, 20);
             this.txtSubKeyPriKeyPassword.TabIndex = 25;
+            this.txtSubKeyPriKeyPassword.UseSystemPasswordChar = true;
             //-----------------------------------------
             // Menu Buttons
             this.pnHoldMenus.Controls.Add(this.pnSubMasterMenu);

@@ -108,34 +108,6 @@ namespace quaravio
         {
         }
 
-        private void btnChangePrivateKeyUserID_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbChangeKSUserID_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowKSConfirmPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnChangeKSPW_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowNewPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowKSPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbChangeKSPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void tabControlSignature_DrawItem(object sender, DrawItemEventArgs e)
         {
         }
@@ -645,30 +617,6 @@ namespace quaravio
         }
 
         private void btnBrowseDir_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pnSubKey_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void cbSubKeyShowKS_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnRemoveSubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void comboSubKeyAlgorithm_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnAddSubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowpnSubkeyPassword_CheckedChanged(object sender, EventArgs e)
         {
         }
 

@@ -16,7 +16,7 @@ namespace DidiSoft.Pgp
     public partial class KeyStore
     {
         private readonly string fileName;
-        private readonly string password;
+        private string password;
         private PgpPublicKeyRingBundle publicRings = new PgpPublicKeyRingBundle(new List<PgpPublicKeyRing>());
         private PgpSecretKeyRingBundle secretRings = new PgpSecretKeyRingBundle(new List<PgpSecretKeyRing>());
         private readonly Dictionary<long, TrustLevel> trust = new Dictionary<long, TrustLevel>();
