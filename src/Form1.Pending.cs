@@ -96,18 +96,6 @@ namespace quaravio
         {
         }
 
-        private void btnDecryptOutputForCert_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptInputForCert_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptCertPubKey_Click(object sender, EventArgs e)
-        {
-        }
-
         private void tabControlSignature_DrawItem(object sender, DrawItemEventArgs e)
         {
         }
@@ -328,10 +316,6 @@ namespace quaravio
         {
         }
 
-        private void btnDecryptCertEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
         private void rbExportPubPGPBlock_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -420,10 +404,6 @@ namespace quaravio
         {
         }
 
-        private void rbX509PrivateKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void cbShowKeyStore_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -465,34 +445,6 @@ namespace quaravio
         }
 
         private void btnDecryptVerify_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPeek_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509Find_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509KeyStoreSearch_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCertEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCertPubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnInputForCert_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOutputForCert_Click(object sender, EventArgs e)
         {
         }
 
