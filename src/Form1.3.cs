@@ -191,7 +191,7 @@ namespace quaravio
 
                     // The root must be loaded into this call's generator before
                     // GenerateCertificate is called on the same instance.
-                    byte[] userCertificate = cert.GenerateCertificate(txtUserPW.Text, writeKey);
+                    byte[] userCertificate = cert.GenerateCertificate(aPassword, writeKey);
                     
                     if (preview) 
                     {
@@ -499,7 +499,7 @@ namespace quaravio
 
                         if (checkBoxInstall.Checked == true)
                         {
-                            InstallCertificate(certificate, txtUserPW.Text);
+                            InstallCertificate(certificate, aPassword);
                         }
 
                         if (cbSavePublicCert.Checked)

@@ -27,6 +27,10 @@ namespace quaravio
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
             ShowFrontDoor();
+            // The X.509 panel opens on its default kind, with the root and user passwords masked.
+            rbGeneralCert_CheckedChanged(rbGeneralCert, EventArgs.Empty);
+            CBSPW2_CheckedChanged(CBSPW2, EventArgs.Empty);
+            CBSPW3_CheckedChanged(CBSPW3, EventArgs.Empty);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -13,41 +13,6 @@ namespace quaravio
     public partial class Form1
     {
 
-        private void InstallCertificate(byte[] certificate, string password)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string SaveX509PFXFileDialog()
-        {
-            throw new NotImplementedException();
-        }
-
-        private string SaveX509CERFileOnlyDialog()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetValidityPeriod()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetSubjectName()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetAlgorithms()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetCertificateExtensions()
-        {
-            throw new NotImplementedException();
-        }
-
         private void btnClearSign_Click(object sender, EventArgs e)
         {
         }
@@ -232,18 +197,6 @@ namespace quaravio
         {
         }
 
-        private void btnExtractCA_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnInstallCACertificate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnAdminMode_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnTextEncrypt_Click(object sender, EventArgs e)
         {
         }
@@ -317,78 +270,6 @@ namespace quaravio
         }
 
         private void btnGetPriKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pnX509Generator_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void rbCodeSigning_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbIRC_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbOutLook_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void RBCA_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbGeneralCert_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbCSR_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbSelfSignedCertificate_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbUserCertificateByRoot_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnStorePeek_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonGeneratePFX_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonPreviewCertificate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCSR_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void CBSPW3_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void CBSPW2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnLoadRoot_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbCertShowPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void checkBoxAnyPurpose_CheckedChanged(object sender, EventArgs e)
         {
         }
 
@@ -709,18 +590,6 @@ namespace quaravio
         }
 
         private void bwVerifySignatureKeyStore_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-        }
-
-        private void timerAdmin_Tick(object sender, EventArgs e)
-        {
-        }
-
-        private void bwAdminCheck_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
-        private void bwAdminCheck_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
         }
 
