@@ -32,6 +32,10 @@ namespace quaravio
             // The designer checks rbSingleFile before its handler is attached: the wipe panel's state is applied here.
             rbSingleFile_CheckedChanged(rbSingleFile, EventArgs.Empty);
             rbMultipleFiles_CheckedChanged(rbMultipleFiles, EventArgs.Empty);
+            // The X.509 panel opens on its default kind, with the root and user passwords masked.
+            rbGeneralCert_CheckedChanged(rbGeneralCert, EventArgs.Empty);
+            CBSPW2_CheckedChanged(CBSPW2, EventArgs.Empty);
+            CBSPW3_CheckedChanged(CBSPW3, EventArgs.Empty);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -175,7 +175,7 @@ namespace quaravio
             X509Certificate2 certificate = SelectedStoreCertificate();
             if (certificate != null)
             {
-                MessageBox.Show(certificate.ToString(true), "CERTIFICATE", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                X509Certificate2UI.DisplayCertificate(certificate);
             }
         }
 
