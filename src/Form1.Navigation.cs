@@ -314,22 +314,27 @@ namespace quaravio
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            ShowWorkPanel(pnImportPKIKeys);
+            ShowWorkPanel(pnImportPKIKeys, cbShowKeyStore.Checked);
+            rbFileImport_CheckedChanged(sender, e);
+            rbX509PrivateKey_CheckedChanged(sender, e);
         }
 
         private void btnExportPublicKey_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnExportPublicKey);
+            rbExportPubFile_CheckedChanged(sender, e);
         }
 
         private void btnExportPrivateKey_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnExportPrivateKey);
+            rbExportPrivFile_CheckedChanged(sender, e);
         }
 
         private void btnExportKeyPair_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnExportKeyPair);
+            rbExportKeyPairFile_CheckedChanged(sender, e);
         }
 
         private void btnTrashKey_Click(object sender, EventArgs e)

@@ -396,62 +396,6 @@ namespace quaravio
         {
         }
 
-        private void rbExportPubPGPBlock_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportToLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbCopyExportKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPubFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportKeys_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPrivPGPBlock_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportPrivToLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPrivFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportPrivKeys_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportKeyPairPGPBlock_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportKeyPairToLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbCopyKeyPairToClipboard_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportKeyPairFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportKeyPairKeys_Click(object sender, EventArgs e)
-        {
-        }
-
         private void cbDecryptShowPassword_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -477,26 +421,6 @@ namespace quaravio
         }
 
         private void btnDecrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnLocateKeys_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbX509PrivateKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowKeyStore_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbFileImport_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPGPBlock_Click(object sender, EventArgs e)
         {
         }
 
