@@ -308,10 +308,5 @@ namespace quaravio
                 this.Cursor = Cursors.Default;
             }
         }
-
-        private void rbX509PrivateKey_CheckedChanged(object sender, EventArgs e)
-        {
-            lblX509PriPW.Enabled = txtX509PrivateKeyPassword.Enabled = rbX509PrivateKey.Checked;
-        }
     }
 }
