@@ -136,102 +136,6 @@ namespace quaravio
         {
         }
 
-        private void tabControlSignature_DrawItem(object sender, DrawItemEventArgs e)
-        {
-        }
-
-        private void tabControlSignature_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void tabControlSignature_Selecting(object sender, TabControlCancelEventArgs e)
-        {
-        }
-
-        private void cbDetachedSig_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOutputSigFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGetInputFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCreateDetachedSignature_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOpenPGPReivateKeyFile2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOutputSigFile2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGetInputFile2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbDetachedSig2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCreateSigningSignature2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnVerifyingFile2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGetDetachedSignatureFile2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOriginalSignedFile2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSelectPublicKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGetDetachedSignatureFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOriginalSignedFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnVerifyingFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbClearWriteMessage_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbClearReadMessage_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbMessageSigningHidePW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDetachedStringSigning_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnVerifyDetachedSignedString_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnExtractCA_Click(object sender, EventArgs e)
         {
         }
@@ -681,34 +585,6 @@ namespace quaravio
         }
 
         private void btnPDF_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void bwDetachedVerifyFile_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
-        private void bwCreateDetachedSignature_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
-        private void bwCreateDetachedSignature_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-        }
-
-        private void bwCreateDetachedSignature2_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
-        private void bwCreateDetachedSignature2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-        }
-
-        private void bwVerifySignatureKeyStore_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
-        private void bwVerifySignatureKeyStore_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
         }
 
