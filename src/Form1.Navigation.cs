@@ -26,6 +26,7 @@ namespace quaravio
             {
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
+            MaskCryptoPasswords();
             ShowFrontDoor();
         }
 

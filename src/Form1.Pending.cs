@@ -48,38 +48,6 @@ namespace quaravio
             throw new NotImplementedException();
         }
 
-        private void btnClearSign_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button2_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowSignPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSignAndEncryptCopy_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbSAEShow_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSignAndEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShDecryptPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnTextDecrypt_Click(object sender, EventArgs e)
-        {
-        }
-
         private void cbSEFShowPW_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -241,14 +209,6 @@ namespace quaravio
         }
 
         private void btnAdminMode_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnTextEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnTextCopy_Click(object sender, EventArgs e)
         {
         }
 
@@ -513,22 +473,6 @@ namespace quaravio
         }
 
         private void btnLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnVerificationCopy_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnClearVerification_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptSAEVerify_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptVerify_Click(object sender, EventArgs e)
         {
         }
 

@@ -20,26 +20,7 @@ namespace DidiSoft.Pgp
         /// <summary>Encrypts the text to the recipient's key in the store, as an armored message.</summary>
         public string EncryptString(string plainString, KeyStore keyStore, string recipientId)
         {
-            PgpPublicKey encryptionKey = EncryptionKey(keyStore, recipientId);
-            byte[] data = Encoding.UTF8.GetBytes(plainString);
-            using (MemoryStream output = new MemoryStream())
-            {
-                using (ArmoredOutputStream armor = Armor(output))
-                {
-                    PgpEncryptedDataGenerator generator = new PgpEncryptedDataGenerator(SymmetricKeyAlgorithmTag.Aes256, true, new SecureRandom());
-                    generator.AddMethod(encryptionKey);
-                    using (Stream encrypted = generator.Open(armor, new byte[1 << 16]))
-                    {
-                        PgpCompressedDataGenerator compressor = new PgpCompressedDataGenerator(CompressionAlgorithmTag.Zip);
-                        using (Stream compressed = compressor.Open(encrypted))
-                        using (Stream literal = new PgpLiteralDataGenerator().Open(compressed, PgpLiteralData.Text, PgpLiteralData.Console, data.Length, DateTime.UtcNow))
-                        {
-                            literal.Write(data, 0, data.Length);
-                        }
-                    }
-                }
-                return Encoding.ASCII.GetString(output.ToArray());
-            }
+            return EncryptText(plainString, keyStore, recipientId, null);
         }
 
         /// <summary>
@@ -49,65 +30,9 @@ namespace DidiSoft.Pgp
         /// </summary>
         public string DecryptString(string encryptedString, KeyStore keyStore, string privateKeyPassword)
         {
-            PgpEncryptedDataList encryptedList = null;
-            try
-            {
-                PgpObjectFactory factory = new PgpObjectFactory(PgpUtilities.GetDecoderStream(new MemoryStream(Encoding.UTF8.GetBytes(encryptedString ?? string.Empty))));
-                for (PgpObject item = factory.NextPgpObject(); item != null && encryptedList == null; item = factory.NextPgpObject())
-                {
-                    encryptedList = item as PgpEncryptedDataList;
-                }
-            }
-            catch (Exception ex) when (ex is IOException || ex is PgpException)
-            {
-            }
-            if (encryptedList == null)
-            {
-                throw new NonPGPDataException("The data is not an encrypted OpenPGP message.");
-            }
-            foreach (PgpPublicKeyEncryptedData encrypted in encryptedList.GetEncryptedDataObjects().OfType<PgpPublicKeyEncryptedData>())
-            {
-                PgpSecretKey secretKey = keyStore.FindSecretKey(encrypted.KeyId);
-                if (secretKey == null)
-                {
-                    continue;
-                }
-                PgpPrivateKey privateKey;
-                try
-                {
-                    privateKey = secretKey.ExtractPrivateKey((privateKeyPassword ?? string.Empty).ToCharArray());
-                }
-                catch (PgpException)
-                {
-                    throw new WrongPasswordException("The password for the private key is not correct.");
-                }
-                PgpObjectFactory plainFactory = new PgpObjectFactory(encrypted.GetDataStream(privateKey));
-                PgpObject message = plainFactory.NextPgpObject();
-                if (message is PgpCompressedData)
-                {
-                    plainFactory = new PgpObjectFactory(((PgpCompressedData)message).GetDataStream());
-                    message = plainFactory.NextPgpObject();
-                }
-                while (message is PgpOnePassSignatureList || message is PgpSignatureList)
-                {
-                    message = plainFactory.NextPgpObject();
-                }
-                PgpLiteralData literal = message as PgpLiteralData;
-                if (literal == null)
-                {
-                    throw new PGPException("The message holds no data.");
-                }
-                using (MemoryStream plain = new MemoryStream())
-                {
-                    literal.GetInputStream().CopyTo(plain);
-                    if (encrypted.IsIntegrityProtected() && !encrypted.Verify())
-                    {
-                        throw new PGPException("The message failed its integrity check.");
-                    }
-                    return Encoding.UTF8.GetString(plain.ToArray());
-                }
-            }
-            throw new PGPException("No private key in the key store can decrypt this message.");
+            string plainString;
+            DecryptAndVerifyString(encryptedString, keyStore, privateKeyPassword, out plainString);
+            return plainString;
         }
 
         /// <summary>The recipient's key for encryption that is not revoked, a sub key before the master key.</summary>
@@ -149,7 +74,7 @@ namespace DidiSoft.Pgp
             }
         }
 
-        /// <summary>ASCII armor over the output, with the version header set on this object.</summary>
+        /// <summary>ASCII armor over the output, with the version and comment headers set on this object.</summary>
         internal ArmoredOutputStream Armor(Stream output)
         {
             ArmoredOutputStream armor = new ArmoredOutputStream(output);
@@ -157,6 +82,10 @@ namespace DidiSoft.Pgp
             if (!string.IsNullOrEmpty(AsciiVersionHeader))
             {
                 armor.SetHeader(ArmoredOutputStream.HeaderVersion, AsciiVersionHeader);
+            }
+            foreach (string comment in AsciiCommentHeaders ?? new string[0])
+            {
+                armor.AddHeader("Comment", comment);
             }
             return armor;
         }
