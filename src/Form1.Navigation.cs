@@ -27,7 +27,16 @@ namespace quaravio
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
             MaskCryptoPasswords();
+            // The QR panel starts in Fingerprint mode, set before its handlers were attached.
+            rbFreehand_CheckedChanged(rbFreehand, EventArgs.Empty);
             ShowFrontDoor();
+            // The designer checks rbSingleFile before its handler is attached: the wipe panel's state is applied here.
+            rbSingleFile_CheckedChanged(rbSingleFile, EventArgs.Empty);
+            rbMultipleFiles_CheckedChanged(rbMultipleFiles, EventArgs.Empty);
+            // The X.509 panel opens on its default kind, with the root and user passwords masked.
+            rbGeneralCert_CheckedChanged(rbGeneralCert, EventArgs.Empty);
+            CBSPW2_CheckedChanged(CBSPW2, EventArgs.Empty);
+            CBSPW3_CheckedChanged(CBSPW3, EventArgs.Empty);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -315,22 +324,27 @@ namespace quaravio
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            ShowWorkPanel(pnImportPKIKeys);
+            ShowWorkPanel(pnImportPKIKeys, cbShowKeyStore.Checked);
+            rbFileImport_CheckedChanged(sender, e);
+            rbX509PrivateKey_CheckedChanged(sender, e);
         }
 
         private void btnExportPublicKey_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnExportPublicKey);
+            rbExportPubFile_CheckedChanged(sender, e);
         }
 
         private void btnExportPrivateKey_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnExportPrivateKey);
+            rbExportPrivFile_CheckedChanged(sender, e);
         }
 
         private void btnExportKeyPair_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnExportKeyPair);
+            rbExportKeyPairFile_CheckedChanged(sender, e);
         }
 
         private void btnTrashKey_Click(object sender, EventArgs e)

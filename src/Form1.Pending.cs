@@ -13,41 +13,6 @@ namespace quaravio
     public partial class Form1
     {
 
-        private void InstallCertificate(byte[] certificate, string password)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string SaveX509PFXFileDialog()
-        {
-            throw new NotImplementedException();
-        }
-
-        private string SaveX509CERFileOnlyDialog()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetValidityPeriod()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetSubjectName()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetAlgorithms()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GetCertificateExtensions()
-        {
-            throw new NotImplementedException();
-        }
-
         private void cbSEFShowPW_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -61,46 +26,6 @@ namespace quaravio
         }
 
         private void btnSEFLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptOutputForCert_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptInputForCert_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptCertPubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnChangePrivateKeyUserID_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbChangeKSUserID_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowKSConfirmPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnChangeKSPW_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowNewPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowKSPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbChangeKSPW_CheckedChanged(object sender, EventArgs e)
         {
         }
 
@@ -200,18 +125,6 @@ namespace quaravio
         {
         }
 
-        private void btnExtractCA_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnInstallCACertificate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnAdminMode_Click(object sender, EventArgs e)
-        {
-        }
-
         private void checkBox8_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -228,42 +141,6 @@ namespace quaravio
         {
         }
 
-        private void txtQrPublicKey_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbFreehand_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbFreehand_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrFingerP_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrFingerP_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrPubKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbQrPubKey_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSaveQr_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnQRCode_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnGetPubKey_Click(object sender, EventArgs e)
         {
         }
@@ -277,138 +154,6 @@ namespace quaravio
         }
 
         private void btnGetPriKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pnX509Generator_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void rbCodeSigning_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbIRC_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbOutLook_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void RBCA_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbGeneralCert_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbCSR_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbSelfSignedCertificate_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbUserCertificateByRoot_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnStorePeek_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonGeneratePFX_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonPreviewCertificate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCSR_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void CBSPW3_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void CBSPW2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnLoadRoot_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbCertShowPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void checkBoxAnyPurpose_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptCertEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPubPGPBlock_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportToLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbCopyExportKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPubFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportKeys_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPrivPGPBlock_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportPrivToLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportPrivFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportPrivKeys_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportKeyPairPGPBlock_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportKeyPairToLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbCopyKeyPairToClipboard_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbExportKeyPairFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void BtnExportKeyPairKeys_Click(object sender, EventArgs e)
         {
         }
 
@@ -440,26 +185,6 @@ namespace quaravio
         {
         }
 
-        private void BtnLocateKeys_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbX509PrivateKey_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowKeyStore_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbFileImport_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPGPBlock_Click(object sender, EventArgs e)
-        {
-        }
-
         private void cbShowDecryptPW_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -473,82 +198,6 @@ namespace quaravio
         }
 
         private void btnLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnBrowse_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDirectoryWipe_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbIncludeSubs_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDirDelete_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDirLocate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttWipe_Click_1(object sender, EventArgs e)
-        {
-        }
-
-        private void buttOpenFile_Click_1(object sender, EventArgs e)
-        {
-        }
-
-        private void lv_DragDrop(object sender, DragEventArgs e)
-        {
-        }
-
-        private void lv_DragEnter(object sender, DragEventArgs e)
-        {
-        }
-
-        private void rbSingleFile_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnMultipleWipe_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void rbMultipleFiles_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPeek_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509Find_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnX509KeyStoreSearch_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCertEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnCertPubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnInputForCert_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnOutputForCert_Click(object sender, EventArgs e)
         {
         }
 
@@ -592,30 +241,6 @@ namespace quaravio
         {
         }
 
-        private void pnSubKey_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void cbSubKeyShowKS_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnRemoveSubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void comboSubKeyAlgorithm_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnAddSubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowpnSubkeyPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void btnClearListView_Click(object sender, EventArgs e)
         {
         }
@@ -653,18 +278,6 @@ namespace quaravio
         }
 
         private void bwVerifySignatureKeyStore_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-        }
-
-        private void timerAdmin_Tick(object sender, EventArgs e)
-        {
-        }
-
-        private void bwAdminCheck_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
-        private void bwAdminCheck_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
         }
 
