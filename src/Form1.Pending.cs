@@ -13,22 +13,6 @@ namespace quaravio
     public partial class Form1
     {
 
-        private void cbSEFShowPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSignEncrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSEFSave_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSEFLoad_Click(object sender, EventArgs e)
-        {
-        }
-
         private void tabControlSignature_DrawItem(object sender, DrawItemEventArgs e)
         {
         }
@@ -125,22 +109,6 @@ namespace quaravio
         {
         }
 
-        private void checkBox8_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDVF_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDVFSaveFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDVFLoadEncryptedFile_Click(object sender, EventArgs e)
-        {
-        }
-
         private void btnGetPubKey_Click(object sender, EventArgs e)
         {
         }
@@ -154,90 +122,6 @@ namespace quaravio
         }
 
         private void btnGetPriKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbDecryptShowPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void checkBox3_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void checkBox4_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void checkBox5_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void broswerUnencryptedFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void broswerFileToDecrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecrypt_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbShowDecryptPW_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptDir_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnDecryptSave_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnLoad_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbClear1_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbClear3_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cbClear2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnEncFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnBroDataFile_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnEncrypt4_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnEncryptDir_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cbDirArmor_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnBrowseDirSaveTo_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnBrowseDir_Click(object sender, EventArgs e)
         {
         }
 

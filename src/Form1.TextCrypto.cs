@@ -11,7 +11,8 @@ namespace quaravio
         /// <summary>The password boxes of the crypto panels start masked; their "Show" boxes unmask them.</summary>
         private void MaskCryptoPasswords()
         {
-            foreach (TextBox password in new[] { txtDecryptPrivPW, txtSigningPrivPW, txtSAEPrivKeyPW, txtprivateKeyDecryptionPassword })
+            foreach (TextBox password in new[] { txtDecryptPrivPW, txtSigningPrivPW, txtSAEPrivKeyPW, txtprivateKeyDecryptionPassword,
+                txtDecryptPriKey, txtDecryptDirPrivKeyPW, txtSEFPW, txtDVFPrivateKeyPW })
             {
                 password.UseSystemPasswordChar = true;
             }
@@ -43,13 +44,9 @@ namespace quaravio
                 string encrypted = NewPGPLib(strCommentLine, cbPGP2Compatible.Checked).EncryptString(strplainString, keyStore1, id);
                 ShowArmored(txtEncryptedString, encrypted, "-----BEGIN PGP MESSAGE-----");
             }
-            catch (PGPException ex)
-            {
-                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                EncryptFailed(ex);
             }
         }
 
@@ -122,17 +119,9 @@ namespace quaravio
                 string signed = NewPGPLib(strCommentLine, cbSigningCompat.Checked).ClearSignString(txtClearTextMessage.Text, keyStore1, id, txtSigningPrivPW.Text, hash);
                 ShowArmored(txtClearTextSigned, signed, "-----BEGIN PGP SIGNED MESSAGE-----");
             }
-            catch (WrongPasswordException)
-            {
-                MessageBox.Show("Sorry, but you entered the wrong password. Please try again.", "PASSWORD ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-            catch (PGPException ex)
-            {
-                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                EncryptFailed(ex);
             }
         }
 
@@ -213,17 +202,9 @@ namespace quaravio
                 string encrypted = NewPGPLib(strCommentLine, cbPGPv2Compat.Checked).SignAndEncryptString(txtSignAndEncryptPlanText.Text, keyStore1, signerId, txtSAEPrivKeyPW.Text, recipientId);
                 ShowArmored(txtSignAndEncryptEncryptedText, encrypted, "-----BEGIN PGP MESSAGE-----");
             }
-            catch (WrongPasswordException)
-            {
-                MessageBox.Show("Sorry, but you entered the wrong password. Please try again.", "PASSWORD ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-            catch (PGPException ex)
-            {
-                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                EncryptFailed(ex);
             }
         }
 
@@ -401,6 +382,19 @@ namespace quaravio
                 default:
                     MessageBox.Show(unsigned, "NO SIGNATURE", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
+            }
+        }
+
+        /// <summary>The messages of a failed encryption or signing, in the order of Form1.2.cs's catches.</summary>
+        private static void EncryptFailed(Exception ex)
+        {
+            if (ex is WrongPasswordException)
+            {
+                MessageBox.Show("Sorry, but you entered the wrong password. Please try again.", "PASSWORD ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            else
+            {
+                MessageBox.Show(ex.Message, ex is PGPException ? "" : "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

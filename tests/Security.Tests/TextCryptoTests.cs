@@ -10,10 +10,17 @@ namespace Security.Tests
 {
     public class TextCryptoTests
     {
-        /// <summary>Shows the text panel of the sub menu button and selects the key into it from the key list.</summary>
-        internal static void SelectKey(Form1 form, string menuButton, KeyPairInformation key)
+        /// <summary>Shows a panel as the menus do: the task button, then the sub menu button.</summary>
+        internal static void Show(Form1 form, string taskButton, string menuButton)
         {
+            form.Get<Button>(taskButton).PerformClick();
             form.Get<Button>(menuButton).PerformClick();
+        }
+
+        /// <summary>Shows the panel and selects the key into it from the key list.</summary>
+        internal static void SelectKey(Form1 form, string taskButton, string menuButton, KeyPairInformation key)
+        {
+            Show(form, taskButton, menuButton);
             form.Call("RefreshKeys");
             ListView list = form.Get<ListView>("listKeys");
             list.SelectedItems.Clear();
@@ -22,12 +29,11 @@ namespace Security.Tests
             form.Press("CopyPublicKeyToolStripMenuItem");
         }
 
-        private static Form1 SignedIn()
+        internal static Form1 SignedIn()
         {
             var form = new Form1();
             form.Show();
             form.SignIn();
-            form.Get<Button>("btnStringTask").PerformClick();
             return form;
         }
 
@@ -39,7 +45,7 @@ namespace Security.Tests
                 using (var form = SignedIn())
                 using (var boxes = new MessageBoxes())
                 {
-                    SelectKey(form, "btnSubMaster1", KeyStoreTests.AddKey(form, "Text Key <text@example.com>"));
+                    SelectKey(form, "btnStringTask", "btnSubMaster1", KeyStoreTests.AddKey(form, "Text Key <text@example.com>"));
                     form.Get<TextBox>("txtPlanString").Text = "first line\r\nsecond line";
                     form.Get<TextBox>("txtStringComment").Text = "For the test";
                     form.Get<CheckBox>("cbPGP2Compatible").Checked = true;
@@ -48,7 +54,7 @@ namespace Security.Tests
                     form.Press("btnTextCopy");
                     Assert.Equal("The Encrypted Text has been copied to the clipboard.", boxes.Last);
 
-                    form.Get<Button>("btnSubMaster2").PerformClick();
+                    Show(form, "btnStringTask", "btnSubMaster2");
                     TextBox password = form.Get<TextBox>("txtDecryptPrivPW");
                     Assert.True(password.UseSystemPasswordChar);
                     form.Get<CheckBox>("cbShDecryptPW").Checked = true;
@@ -70,7 +76,7 @@ namespace Security.Tests
                 using (var form = SignedIn())
                 using (var boxes = new MessageBoxes())
                 {
-                    SelectKey(form, "btnSubMaster5", KeyStoreTests.AddKey(form, "Clear Signer <clear@example.com>"));
+                    SelectKey(form, "btnStringTask", "btnSubMaster5", KeyStoreTests.AddKey(form, "Clear Signer <clear@example.com>"));
                     form.Get<TextBox>("txtClearTextMessage").Text = "Pay 10 EUR\r\n-- Sam  ";
                     form.Get<TextBox>("txtSigningPrivPW").Text = "key-password";
                     form.Get<ComboBox>("comboHash").SelectedItem = "SHA512";
@@ -78,7 +84,7 @@ namespace Security.Tests
                     Assert.StartsWith("-----BEGIN PGP SIGNED MESSAGE-----\r\nHash: SHA512\r\n", form.Get<TextBox>("txtClearTextSigned").Text);
                     form.Press("button2");
 
-                    form.Get<Button>("btnSubMaster6").PerformClick();
+                    Show(form, "btnStringTask", "btnSubMaster6");
                     TextBox signed = form.Get<TextBox>("txtClearVerificationEncryptedMessage");
                     signed.Text = WinClipboard.GetText();
                     form.Press("btnClearVerification");
@@ -103,14 +109,14 @@ namespace Security.Tests
                 {
                     KeyPairInformation signer = KeyStoreTests.AddKey(form, "Sealing Signer <sealer@example.com>");
                     KeyPairInformation recipient = KeyStoreTests.AddKey(form, "Sealed Recipient <sealed@example.com>");
-                    SelectKey(form, "btnSubMaster3", signer);
-                    SelectKey(form, "btnSubMaster3", recipient);
+                    SelectKey(form, "btnStringTask", "btnSubMaster3", signer);
+                    SelectKey(form, "btnStringTask", "btnSubMaster3", recipient);
                     form.Get<TextBox>("txtSignAndEncryptPlanText").Text = "signed and sealed";
                     form.Get<TextBox>("txtSAEPrivKeyPW").Text = "key-password";
                     form.Press("btnSignAndEncrypt");
                     form.Press("btnSignAndEncryptCopy");
 
-                    form.Get<Button>("btnSubMaster4").PerformClick();
+                    Show(form, "btnStringTask", "btnSubMaster4");
                     form.Get<TextBox>("txtsignedAndEncryptedString").Text = WinClipboard.GetText();
                     form.Get<TextBox>("txtprivateKeyDecryptionPassword").Text = "key-password";
                     form.Press("btnDecryptVerify");
@@ -128,7 +134,7 @@ namespace Security.Tests
                 using (var form = SignedIn())
                 using (var boxes = new MessageBoxes())
                 {
-                    SelectKey(form, "btnSubMaster5", KeyStoreTests.AddKey(form, "Refusing Key <refuse@example.com>"));
+                    SelectKey(form, "btnStringTask", "btnSubMaster5", KeyStoreTests.AddKey(form, "Refusing Key <refuse@example.com>"));
                     form.Get<TextBox>("txtClearTextMessage").Text = "message";
                     form.Get<TextBox>("txtSigningPrivPW").Text = "not the password";
                     form.Get<ComboBox>("comboHash").SelectedItem = "SHA256";
