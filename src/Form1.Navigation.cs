@@ -26,6 +26,7 @@ namespace quaravio
             {
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
+            MaskCryptoPasswords();
             // The QR panel starts in Fingerprint mode, set before its handlers were attached.
             rbFreehand_CheckedChanged(rbFreehand, EventArgs.Empty);
             ShowFrontDoor();
