@@ -158,6 +158,10 @@ namespace quaravio
                 pictureBoxTrashFull.Visible = listKeys.SelectedItems.Count > 0;
                 pictureBoxTrachEmpty.Visible = listKeys.SelectedItems.Count < 1;
             }
+            if (pnProperties.Visible)
+            {
+                ShowKeyProperties();
+            }
         }
 
         private void listKeys_Enter(object sender, EventArgs e)

@@ -26,6 +26,7 @@ namespace quaravio
             {
                 button.Click += new System.EventHandler(btnSubMaster_Click);
             }
+            txtPriPassword.UseSystemPasswordChar = true;
             ShowFrontDoor();
         }
 
@@ -340,11 +341,16 @@ namespace quaravio
         private void btnProperties_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnProperties);
+            ShowKeyProperties();
         }
 
         private void btnBackup_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnBackup);
+            if (strPassword.Length > 0)
+            {
+                BackupKeyStore();
+            }
         }
 
         private void btnChangePassword_Click(object sender, EventArgs e)

@@ -304,22 +304,6 @@ namespace quaravio
         {
         }
 
-        private void btnGetPubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnRevoke_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void chboxShowPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGetPriKey_Click(object sender, EventArgs e)
-        {
-        }
-
         private void pnX509Generator_Leave(object sender, EventArgs e)
         {
         }
@@ -669,18 +653,6 @@ namespace quaravio
         }
 
         private void cbShowpnSubkeyPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnClearListView_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnTrashKeyPanel_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPDF_Click(object sender, EventArgs e)
         {
         }
 
