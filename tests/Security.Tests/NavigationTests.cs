@@ -15,6 +15,7 @@ namespace Security.Tests
             Ui.Run(() =>
             {
                 using (var form = new Form1())
+                using (new MessageBoxes())
                 {
                     form.Show();
                     Application.DoEvents();
