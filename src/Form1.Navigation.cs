@@ -355,11 +355,16 @@ namespace quaravio
         private void btnProperties_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnProperties);
+            ShowKeyProperties();
         }
 
         private void btnBackup_Click(object sender, EventArgs e)
         {
             ShowWorkPanel(pnBackup);
+            if (strPassword.Length > 0)
+            {
+                BackupKeyStore();
+            }
         }
 
         private void btnChangePassword_Click(object sender, EventArgs e)

@@ -13,33 +13,5 @@ namespace quaravio
     public partial class Form1
     {
 
-        private void btnGetPubKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnRevoke_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void chboxShowPassword_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void btnGetPriKey_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnClearListView_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnTrashKeyPanel_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnPDF_Click(object sender, EventArgs e)
-        {
-        }
-
     }
 }

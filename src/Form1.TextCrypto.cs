@@ -8,11 +8,11 @@ namespace quaravio
 {
     public partial class Form1 : Form
     {
-        /// <summary>The password boxes of the crypto panels start masked; their "Show" boxes unmask them.</summary>
+        /// <summary>The password boxes of the crypto and revoke panels start masked; their "Show" boxes unmask them.</summary>
         private void MaskCryptoPasswords()
         {
             foreach (TextBox password in new[] { txtDecryptPrivPW, txtSigningPrivPW, txtSAEPrivKeyPW,
-                txtDecryptPriKey, txtDecryptDirPrivKeyPW, txtSEFPW, txtDVFPrivateKeyPW })
+                txtDecryptPriKey, txtDecryptDirPrivKeyPW, txtSEFPW, txtDVFPrivateKeyPW, txtPriPassword })
             {
                 password.UseSystemPasswordChar = true;
             }
