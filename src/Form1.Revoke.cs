@@ -31,15 +31,7 @@ namespace quaravio
 
         private static void BrowseAscKeyFile(TextBox path, string title)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                dialog.Title = title;
-                dialog.Filter = "ASC Key Files (*.asc)|*.asc|All Files (*.*)|*.*";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    path.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Title = title, Filter = "ASC Key Files (*.asc)|*.asc|All Files (*.*)|*.*" }, path);
         }
 
         private void chboxShowPassword_CheckedChanged(object sender, EventArgs e)

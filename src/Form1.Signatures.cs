@@ -33,27 +33,14 @@ namespace quaravio
         }
 
         /// <summary>Shows the file dialog and puts the chosen path into the box; Cancel leaves the box as it was.</summary>
-        private static void ChooseSignatureFile(FileDialog dialog, string title, string filter, TextBox box)
-        {
-            using (dialog)
-            {
-                dialog.Title = title;
-                dialog.Filter = filter;
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    box.Text = dialog.FileName;
-                }
-            }
-        }
-
         private void btnGetInputFile_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the file to sign", AnyFileFilter, txtDataFile);
+            Browse(new OpenFileDialog { Title = "Select the file to sign", Filter = AnyFileFilter }, txtDataFile);
         }
 
         private void btnOutputSigFile_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new SaveFileDialog(), "Save the detached signature", SignatureFilter, txtSignatureOutputFile);
+            Browse(new SaveFileDialog { Title = "Save the detached signature", Filter = SignatureFilter }, txtSignatureOutputFile);
         }
 
         private void cbDetachedSig_CheckedChanged(object sender, EventArgs e)
@@ -183,17 +170,17 @@ namespace quaravio
 
         private void btnGetInputFile2_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the file to sign", AnyFileFilter, txtDataFile2);
+            Browse(new OpenFileDialog { Title = "Select the file to sign", Filter = AnyFileFilter }, txtDataFile2);
         }
 
         private void btnOutputSigFile2_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new SaveFileDialog(), "Save the detached signature", SignatureFilter, txtSignatureOutputFile2);
+            Browse(new SaveFileDialog { Title = "Save the detached signature", Filter = SignatureFilter }, txtSignatureOutputFile2);
         }
 
         private void btnOpenPGPReivateKeyFile2_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select your OpenPGP Private Key file", KeyFileFilter, txtPrivateKey2);
+            Browse(new OpenFileDialog { Title = "Select your OpenPGP Private Key file", Filter = KeyFileFilter }, txtPrivateKey2);
         }
 
         private void cbDetachedSig2_CheckedChanged(object sender, EventArgs e)
@@ -250,12 +237,12 @@ namespace quaravio
 
         private void btnOriginalSignedFile2_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the Original File", AnyFileFilter, txtOriginalSignedFile2);
+            Browse(new OpenFileDialog { Title = "Select the Original File", Filter = AnyFileFilter }, txtOriginalSignedFile2);
         }
 
         private void btnGetDetachedSignatureFile2_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the Signature File", SignatureFilter, txtDetachedPGPSignature2);
+            Browse(new OpenFileDialog { Title = "Select the Signature File", Filter = SignatureFilter }, txtDetachedPGPSignature2);
         }
 
         /// <summary>Verifying with the public key in the Key Store.</summary>
@@ -331,17 +318,17 @@ namespace quaravio
 
         private void btnOriginalSignedFile_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the Original File", AnyFileFilter, txtOriginalSignedFile);
+            Browse(new OpenFileDialog { Title = "Select the Original File", Filter = AnyFileFilter }, txtOriginalSignedFile);
         }
 
         private void btnGetDetachedSignatureFile_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the Signature File", SignatureFilter, txtDetachedPGPSignature);
+            Browse(new OpenFileDialog { Title = "Select the Signature File", Filter = SignatureFilter }, txtDetachedPGPSignature);
         }
 
         private void btnSelectPublicKey_Click(object sender, EventArgs e)
         {
-            ChooseSignatureFile(new OpenFileDialog(), "Select the corresponding OpenPGP Public Key", KeyFileFilter, txtSigningPubkey);
+            Browse(new OpenFileDialog { Title = "Select the corresponding OpenPGP Public Key", Filter = KeyFileFilter }, txtSigningPubkey);
         }
 
         /// <summary>Verifying with a public key file, then with the Key Store.</summary>

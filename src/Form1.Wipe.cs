@@ -226,14 +226,7 @@ namespace quaravio
 
         private void buttOpenFile_Click_1(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                dialog.Title = "Select the file to wipe";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtFileName.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Title = "Select the file to wipe" }, txtFileName);
         }
 
         private void buttWipe_Click_1(object sender, EventArgs e)

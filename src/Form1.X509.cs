@@ -177,24 +177,12 @@ namespace quaravio
 
         private void btnLoadRoot_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "PFX files (*.pfx;*.p12)|*.pfx;*.p12|All files (*.*)|*.*" })
-            {
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtLoadRoot.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Filter = "PFX files (*.pfx;*.p12)|*.pfx;*.p12|All files (*.*)|*.*" }, txtLoadRoot);
         }
 
         private void btnCSR_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "CSR files (*.csr;*.req;*.txt)|*.csr;*.req;*.txt|All files (*.*)|*.*" })
-            {
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtCSR.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Filter = "CSR files (*.csr;*.req;*.txt)|*.csr;*.req;*.txt|All files (*.*)|*.*" }, txtCSR);
         }
 
         private string SaveX509PFXFileDialog()

@@ -17,39 +17,17 @@ namespace quaravio
 
         private void btnCertPubKey_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                dialog.Title = "Load the recipient's certificate";
-                dialog.Filter = "Certificates (*.cer;*.crt;*.der;*.pem)|*.cer;*.crt;*.der;*.pem|All files (*.*)|*.*";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtCertPubKey.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Title = "Load the recipient's certificate", Filter = "Certificates (*.cer;*.crt;*.der;*.pem)|*.cer;*.crt;*.der;*.pem|All files (*.*)|*.*" }, txtCertPubKey);
         }
 
         private void btnInputForCert_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                dialog.Title = "Load the file to encrypt";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtInputForCert.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Title = "Load the file to encrypt" }, txtInputForCert);
         }
 
         private void btnOutputForCert_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dialog = new SaveFileDialog())
-            {
-                dialog.Title = "Save the encrypted file";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtOutputForCert.Text = dialog.FileName;
-                }
-            }
+            Browse(new SaveFileDialog { Title = "Save the encrypted file" }, txtOutputForCert);
         }
 
         /// <summary>
@@ -181,39 +159,17 @@ namespace quaravio
 
         private void btnDecryptCertPubKey_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                dialog.Title = "Load your .pfx private certificate";
-                dialog.Filter = "PFX files (*.pfx;*.p12)|*.pfx;*.p12|All files (*.*)|*.*";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtDecryptCertPrivKey.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Title = "Load your .pfx private certificate", Filter = "PFX files (*.pfx;*.p12)|*.pfx;*.p12|All files (*.*)|*.*" }, txtDecryptCertPrivKey);
         }
 
         private void btnDecryptInputForCert_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                dialog.Title = "Load the encrypted file";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtDecryptInputForCert.Text = dialog.FileName;
-                }
-            }
+            Browse(new OpenFileDialog { Title = "Load the encrypted file" }, txtDecryptInputForCert);
         }
 
         private void btnDecryptOutputForCert_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dialog = new SaveFileDialog())
-            {
-                dialog.Title = "Save the decrypted file";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    txtDecryptOutputForCert.Text = dialog.FileName;
-                }
-            }
+            Browse(new SaveFileDialog { Title = "Save the decrypted file" }, txtDecryptOutputForCert);
         }
 
         /// <summary>

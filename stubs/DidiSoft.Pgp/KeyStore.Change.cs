@@ -2,14 +2,8 @@
 // keys) and to the store's own password, done with BouncyCastle.
 using System;
 using System.Linq;
-using Org.BouncyCastle.Asn1;
-using Org.BouncyCastle.Asn1.Sec;
-using Org.BouncyCastle.Asn1.TeleTrust;
 using Org.BouncyCastle.Bcpg;
 using Org.BouncyCastle.Bcpg.OpenPgp;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Parameters;
-using Org.BouncyCastle.Math;
 using DidiSoft.Pgp.Exceptions;
 
 namespace DidiSoft.Pgp
@@ -54,32 +48,7 @@ namespace DidiSoft.Pgp
             PgpPublicKeyRing publicRing = RequireRing(userIdOrKeyId);
             PgpSecretKeyRing secretRing = RequireSecretRing(publicRing);
             PgpKeyPair master = new PgpKeyPair(publicRing.GetPublicKey(), MasterPrivateKey(secretRing, password));
-            DateTime now = DateTime.UtcNow;
-            PgpKeyPair sub;
-            if (algorithm == KeyAlgorithm.RSA)
-            {
-                RsaKeyPairGenerator rsa = new RsaKeyPairGenerator();
-                rsa.Init(new RsaKeyGenerationParameters(BigInteger.ValueOf(0x10001), Random, keySize, 80));
-                sub = new PgpKeyPair(PublicKeyAlgorithmTag.RsaGeneral, rsa.GenerateKeyPair(), now);
-            }
-            else if (algorithm == KeyAlgorithm.ELGAMAL)
-            {
-                string prime = keySize <= 1024 ? Modp1024 : keySize <= 2048 ? Modp2048 : Modp3072;
-                ElGamalKeyPairGenerator elGamal = new ElGamalKeyPairGenerator();
-                elGamal.Init(new ElGamalKeyGenerationParameters(Random, new ElGamalParameters(new BigInteger(prime, 16), BigInteger.Two)));
-                sub = new PgpKeyPair(PublicKeyAlgorithmTag.ElGamalEncrypt, elGamal.GenerateKeyPair(), now);
-            }
-            else
-            {
-                DerObjectIdentifier[] oids =
-                {
-                    SecObjectIdentifiers.SecP256r1, SecObjectIdentifiers.SecP384r1, SecObjectIdentifiers.SecP521r1,
-                    TeleTrusTObjectIdentifiers.BrainpoolP256R1, TeleTrusTObjectIdentifiers.BrainpoolP384R1, TeleTrusTObjectIdentifiers.BrainpoolP512R1
-                };
-                ECKeyPairGenerator ecdh = new ECKeyPairGenerator("ECDH");
-                ecdh.Init(new ECKeyGenerationParameters(oids[(int)curve], Random));
-                sub = new PgpKeyPair(PublicKeyAlgorithmTag.ECDH, ecdh.GenerateKeyPair(), now);
-            }
+            PgpKeyPair sub = NewKeyPair(algorithm, keySize, curve, DateTime.UtcNow);
             // A ring generator over the existing master key makes the sub key's binding signature
             // and its secret key; only the sub key is taken from the rings it makes.
             PgpSignatureSubpacketGenerator subPackets = new PgpSignatureSubpacketGenerator();

@@ -78,6 +78,33 @@ namespace DidiSoft.Pgp
 
         private static readonly SecureRandom Random = new SecureRandom();
 
+        private static readonly DerObjectIdentifier[] CurveOids =
+        {
+            SecObjectIdentifiers.SecP256r1, SecObjectIdentifiers.SecP384r1, SecObjectIdentifiers.SecP521r1,
+            TeleTrusTObjectIdentifiers.BrainpoolP256R1, TeleTrusTObjectIdentifiers.BrainpoolP384R1, TeleTrusTObjectIdentifiers.BrainpoolP512R1
+        };
+
+        /// <summary>A new RSA or ElGamal key pair of keySize bits, or an ECDH key pair on the curve.</summary>
+        private static PgpKeyPair NewKeyPair(KeyAlgorithm algorithm, int keySize, EcCurve curve, DateTime now)
+        {
+            if (algorithm == KeyAlgorithm.RSA)
+            {
+                RsaKeyPairGenerator rsa = new RsaKeyPairGenerator();
+                rsa.Init(new RsaKeyGenerationParameters(BigInteger.ValueOf(0x10001), Random, keySize, 80));
+                return new PgpKeyPair(PublicKeyAlgorithmTag.RsaGeneral, rsa.GenerateKeyPair(), now);
+            }
+            if (algorithm == KeyAlgorithm.ELGAMAL)
+            {
+                string prime = keySize <= 1024 ? Modp1024 : keySize <= 2048 ? Modp2048 : Modp3072;
+                ElGamalKeyPairGenerator elGamal = new ElGamalKeyPairGenerator();
+                elGamal.Init(new ElGamalKeyGenerationParameters(Random, new ElGamalParameters(new BigInteger(prime, 16), BigInteger.Two)));
+                return new PgpKeyPair(PublicKeyAlgorithmTag.ElGamalEncrypt, elGamal.GenerateKeyPair(), now);
+            }
+            ECKeyPairGenerator ecdh = new ECKeyPairGenerator("ECDH");
+            ecdh.Init(new ECKeyGenerationParameters(CurveOids[(int)curve], Random));
+            return new PgpKeyPair(PublicKeyAlgorithmTag.ECDH, ecdh.GenerateKeyPair(), now);
+        }
+
         /// <summary>
         /// Makes an RSA key pair (RSA sub key for encryption) or a DSA key with an ElGamal sub key
         /// of keySize bits, with the given preferences; expirationInDays 0 means it never expires.
@@ -87,13 +114,9 @@ namespace DidiSoft.Pgp
         {
             DateTime now = DateTime.UtcNow;
             PgpKeyPair master;
-            PgpKeyPair sub;
             if (keyAlgorithm == KeyAlgorithm.RSA)
             {
-                RsaKeyPairGenerator rsa = new RsaKeyPairGenerator();
-                rsa.Init(new RsaKeyGenerationParameters(BigInteger.ValueOf(0x10001), Random, keySize, 80));
-                master = new PgpKeyPair(PublicKeyAlgorithmTag.RsaGeneral, rsa.GenerateKeyPair(), now);
-                sub = new PgpKeyPair(PublicKeyAlgorithmTag.RsaGeneral, rsa.GenerateKeyPair(), now);
+                master = NewKeyPair(KeyAlgorithm.RSA, keySize, 0, now);
             }
             else if (keyAlgorithm == KeyAlgorithm.ELGAMAL)
             {
@@ -102,15 +125,12 @@ namespace DidiSoft.Pgp
                 DsaKeyPairGenerator dsa = new DsaKeyPairGenerator();
                 dsa.Init(new DsaKeyGenerationParameters(Random, dsaParameters.GenerateParameters()));
                 master = new PgpKeyPair(PublicKeyAlgorithmTag.Dsa, dsa.GenerateKeyPair(), now);
-                string prime = keySize <= 1024 ? Modp1024 : keySize <= 2048 ? Modp2048 : Modp3072;
-                ElGamalKeyPairGenerator elGamal = new ElGamalKeyPairGenerator();
-                elGamal.Init(new ElGamalKeyGenerationParameters(Random, new ElGamalParameters(new BigInteger(prime, 16), BigInteger.Two)));
-                sub = new PgpKeyPair(PublicKeyAlgorithmTag.ElGamalEncrypt, elGamal.GenerateKeyPair(), now);
             }
             else
             {
                 throw new PGPException("Elliptic curve keys are made with GenerateEccKeyPair.");
             }
+            PgpKeyPair sub = NewKeyPair(keyAlgorithm, keySize, 0, now);
             return AddKeyPair(master, sub, userId, password, compressionTypes, hashingAlgorithmTypes, cypherTypes, expirationInDays);
         }
 
@@ -118,18 +138,11 @@ namespace DidiSoft.Pgp
         public KeyPairInformation GenerateEccKeyPair(EcCurve curve, string userId, string password,
             CompressionAlgorithm[] compressionTypes, HashAlgorithm[] hashingAlgorithmTypes, CypherAlgorithm[] cypherTypes, long expirationInDays)
         {
-            DerObjectIdentifier[] oids =
-            {
-                SecObjectIdentifiers.SecP256r1, SecObjectIdentifiers.SecP384r1, SecObjectIdentifiers.SecP521r1,
-                TeleTrusTObjectIdentifiers.BrainpoolP256R1, TeleTrusTObjectIdentifiers.BrainpoolP384R1, TeleTrusTObjectIdentifiers.BrainpoolP512R1
-            };
             DateTime now = DateTime.UtcNow;
             ECKeyPairGenerator ecdsa = new ECKeyPairGenerator("ECDSA");
-            ecdsa.Init(new ECKeyGenerationParameters(oids[(int)curve], Random));
-            ECKeyPairGenerator ecdh = new ECKeyPairGenerator("ECDH");
-            ecdh.Init(new ECKeyGenerationParameters(oids[(int)curve], Random));
+            ecdsa.Init(new ECKeyGenerationParameters(CurveOids[(int)curve], Random));
             PgpKeyPair master = new PgpKeyPair(PublicKeyAlgorithmTag.ECDsa, ecdsa.GenerateKeyPair(), now);
-            PgpKeyPair sub = new PgpKeyPair(PublicKeyAlgorithmTag.ECDH, ecdh.GenerateKeyPair(), now);
+            PgpKeyPair sub = NewKeyPair(KeyAlgorithm.EC, 0, curve, now);
             return AddKeyPair(master, sub, userId, password, compressionTypes, hashingAlgorithmTypes, cypherTypes, expirationInDays);
         }
 
