@@ -22,9 +22,13 @@ namespace Security.Tests
             return form;
         }
 
+        /// <summary>
+        /// Reads the code as the pure, generated image it is: ZXing's default search for the finder
+        /// patterns misses about one generated code in fifty.
+        /// </summary>
         private static string Decode(Image image)
         {
-            return new BarcodeReader().Decode((Bitmap)image).Text;
+            return new BarcodeReader { Options = { PureBarcode = true } }.Decode((Bitmap)image).Text;
         }
 
         [Fact]
