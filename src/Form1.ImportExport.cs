@@ -13,11 +13,18 @@ namespace quaravio
         private const string KeyFileFilter = "OpenPGP keys (*.asc;*.pgp;*.gpg;*.key)|*.asc;*.pgp;*.gpg;*.key|All files (*.*)|*.*";
 
         /// <summary>
-        /// Picks a key file and imports it as File Controls say: public key, private key or both.
+        /// Picks a key file and imports it as File Controls say: public key, private key, both, or the
+        /// key pair of an X.509 private key file (.pfx) opened with its password.
         /// </summary>
         private void BtnLocateKeys_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog { Filter = KeyFileFilter })
+            if (rbX509PrivateKey.Checked && txtX509PrivateKeyPassword.TextLength < 1)
+            {
+                MessageBox.Show("Please enter the X.509 Private Key password.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                txtX509PrivateKeyPassword.Focus();
+                return;
+            }
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = rbX509PrivateKey.Checked ? "PFX files (*.pfx;*.p12)|*.pfx;*.p12|All files (*.*)|*.*" : KeyFileFilter })
             {
                 if (dialog.ShowDialog() != DialogResult.OK)
                 {
@@ -25,16 +32,12 @@ namespace quaravio
                 }
                 txtImportPGP.Text = dialog.FileName;
             }
-            // How an X.509 private key is imported is not told: only its path is taken.
-            if (rbX509PrivateKey.Checked)
-            {
-                return;
-            }
             ImportKeys(keyStore =>
             {
                 using (Stream input = File.OpenRead(txtImportPGP.Text))
                 {
-                    return rbImportPriKey.Checked ? keyStore.ImportPrivateKey(input)
+                    return rbX509PrivateKey.Checked ? new[] { keyStore.ImportPkcs12(input, txtX509PrivateKeyPassword.Text) }
+                        : rbImportPriKey.Checked ? keyStore.ImportPrivateKey(input)
                         : rbImportKeyRing.Checked ? keyStore.ImportKeyRing(input) : keyStore.ImportPublicKey(input);
                 }
             });
@@ -69,6 +72,10 @@ namespace quaravio
             catch (NonPGPDataException)
             {
                 MessageBox.Show("Wrong data supplied. Please supply an OpenPGP key.", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            catch (WrongPasswordException)
+            {
+                MessageBox.Show("Sorry, but you entered the wrong password. Please try again.", "PASSWORD ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (PGPException ex)
             {

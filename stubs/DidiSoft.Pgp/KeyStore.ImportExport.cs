@@ -5,8 +5,15 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DidiSoft.Pgp.Exceptions;
+using Org.BouncyCastle.Asn1;
+using Org.BouncyCastle.Asn1.Pkcs;
+using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Bcpg;
 using Org.BouncyCastle.Bcpg.OpenPgp;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.X509;
 
 namespace DidiSoft.Pgp
 {
@@ -28,6 +35,58 @@ namespace DidiSoft.Pgp
         public KeyPairInformation[] ImportKeyRing(Stream input)
         {
             return Import(input, true, true);
+        }
+
+        /// <summary>
+        /// Imports the RSA key pair of a PKCS#12 file (.pfx, .p12) as an OpenPGP key pair: the User ID
+        /// is the certificate's CN, followed by its e-mail address in angle brackets when the subject
+        /// has one, the creation time is the certificate's NotBefore, and the private key is protected
+        /// with the PKCS#12 password. WrongPasswordException when the password does not open the file.
+        /// </summary>
+        public KeyPairInformation ImportPkcs12(Stream input, string password)
+        {
+            MemoryStream data = new MemoryStream();
+            input.CopyTo(data);
+            try
+            {
+                Pfx.GetInstance(Asn1Object.FromByteArray(data.ToArray()));
+            }
+            catch (Exception)
+            {
+                throw new PGPException("The file is not an X.509 private key file (PKCS#12: .pfx or .p12).");
+            }
+            Pkcs12Store store;
+            try
+            {
+                store = new Pkcs12Store(new MemoryStream(data.ToArray()), password.ToCharArray());
+            }
+            catch (IOException)
+            {
+                throw new WrongPasswordException("The password for the X.509 private key is not correct.");
+            }
+            string alias = store.Aliases.Cast<string>().FirstOrDefault(store.IsKeyEntry);
+            if (alias == null)
+            {
+                throw new PGPException("The file holds no private key.");
+            }
+            X509Certificate certificate = store.GetCertificate(alias).Certificate;
+            if (!(store.GetKey(alias).Key is RsaPrivateCrtKeyParameters))
+            {
+                throw new PGPException("Only RSA keys can be imported from an X.509 private key file.");
+            }
+            X509Name subject = certificate.SubjectDN;
+            string name = subject.GetValueList(X509Name.CN).Cast<string>().FirstOrDefault() ?? subject.ToString();
+            string email = subject.GetValueList(X509Name.EmailAddress).Cast<string>().FirstOrDefault();
+            string userId = email == null ? name : name + " <" + email + ">";
+            PgpKeyPair pair = new PgpKeyPair(PublicKeyAlgorithmTag.RsaGeneral,
+                new AsymmetricCipherKeyPair(certificate.GetPublicKey(), store.GetKey(alias).Key), certificate.NotBefore.ToUniversalTime());
+            PgpSignatureSubpacketGenerator packets = new PgpSignatureSubpacketGenerator();
+            packets.SetKeyFlags(false, PgpKeyFlags.CanCertify | PgpKeyFlags.CanSign | PgpKeyFlags.CanEncryptCommunications | PgpKeyFlags.CanEncryptStorage);
+            PgpKeyRingGenerator generator = new PgpKeyRingGenerator(PgpSignature.PositiveCertification, pair, userId,
+                SymmetricKeyAlgorithmTag.Aes256, HashAlgorithmTag.Sha256, password.ToCharArray(), true, packets.Generate(), null, Random);
+            PgpPublicKeyRing publicRing = generator.GeneratePublicKeyRing();
+            PutKeyRings(publicRing, generator.GenerateSecretKeyRing());
+            return Describe(publicRing);
         }
 
         public void ExportPublicKey(string fileName, string userIdOrKeyId, bool asciiArmor)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DidiSoft.Pgp;
+using Org.BouncyCastle.Asn1.X509;
 using quaravio;
 using Xunit;
 using WinClipboard = System.Windows.Forms.Clipboard;
@@ -190,6 +191,53 @@ namespace Security.Tests
                     Assert.Equal(key.Fingerprint, readBack.Fingerprint);
                     Assert.Equal(key.SubKeys.Single().KeyIdHex, readBack.SubKeys.Single().KeyIdHex);
                     Assert.True(readBack.CheckPassword("key-password"));
+                }
+            });
+        }
+        [Fact]
+        public void AnX509PrivateKeyFileIsImportedAsAKeyPairOpenedWithItsPassword()
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Form1())
+                using (var boxes = new MessageBoxes())
+                {
+                    var certificate = new X509CertificateGenerator("")
+                    {
+                        ValidFrom = DateTime.Today, ValidTo = DateTime.Today.AddYears(1), Subject = new X509Name("CN=Cert Person,E=cert@example.com"),
+                        KeySize = 1024, SignatureAlgorithm = "SHA256WithRSA"
+                    };
+                    string pfx = TempPath(".pfx");
+                    File.WriteAllBytes(pfx, certificate.GenerateCertificate("pfx-pw"));
+                    form.Show();
+                    form.SignIn();
+                    form.Press("btnImport");
+                    form.Get<RadioButton>("rbFileImport").Checked = true;
+                    form.Get<RadioButton>("rbX509PrivateKey").Checked = true;
+                    int keys = form.Store().GetKeys().Length;
+
+                    form.Get<TextBox>("txtX509PrivateKeyPassword").Text = "wrong";
+                    boxes.Files.Enqueue(pfx);
+                    form.Press("BtnLocateKeys");
+                    Assert.Equal("Sorry, but you entered the wrong password. Please try again.", boxes.Last);
+                    boxes.Files.Enqueue(TempPath(".pfx"));
+                    File.WriteAllText(boxes.Files.Peek(), "not a pfx");
+                    form.Press("BtnLocateKeys");
+                    Assert.StartsWith("The file is not an X.509 private key file", boxes.Last);
+                    Assert.Equal(keys, form.Store().GetKeys().Length);
+
+                    form.Get<TextBox>("txtX509PrivateKeyPassword").Text = "pfx-pw";
+                    for (int i = 0; i < 2; i++)
+                    {
+                        boxes.Files.Enqueue(pfx);
+                        form.Press("BtnLocateKeys");
+                    }
+                    Assert.Equal("The key for User ID: \"Cert Person <cert@example.com>\" has been imported.", boxes.Last);
+                    Assert.Equal(keys + 1, form.Store().GetKeys().Length);
+                    KeyPairInformation key = form.Store().GetKey("Cert Person <cert@example.com>");
+                    Assert.Equal("Pair", form.Get<ListView>("listKeys").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == key.KeyIdHex).SubItems[6].Text);
+                    string encrypted = new PGPLib().EncryptString("for the certificate", form.Store(), key.KeyIdHex);
+                    Assert.Equal("for the certificate", new PGPLib().DecryptString(encrypted, form.Store(), "pfx-pw"));
                 }
             });
         }
