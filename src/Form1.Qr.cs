@@ -43,6 +43,7 @@ namespace quaravio
             }
             catch (WriterException)
             {
+                SetQrImage(null);
                 MessageBox.Show("The content is too long for a QR Code (" + content.Length + " characters).", "TOO LONG", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)

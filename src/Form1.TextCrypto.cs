@@ -12,7 +12,7 @@ namespace quaravio
         private void MaskCryptoPasswords()
         {
             foreach (TextBox password in new[] { txtDecryptPrivPW, txtSigningPrivPW, txtSAEPrivKeyPW,
-                txtDecryptPriKey, txtDecryptDirPrivKeyPW, txtSEFPW, txtDVFPrivateKeyPW, txtPriPassword })
+                txtDecryptPriKey, txtDecryptDirPrivKeyPW, txtSEFPW, txtDVFPrivateKeyPW, txtPriPassword, txtprivateKeyDecryptionPassword })
             {
                 password.UseSystemPasswordChar = true;
             }
@@ -77,6 +77,11 @@ namespace quaravio
             {
                 DecryptFailed(ex);
             }
+        }
+
+        private void btnTextDecryptCopy_Click(object sender, EventArgs e)
+        {
+            CopyOutput(txtPlanDecryptedString, "Plain Text");
         }
 
         private void cbShDecryptPW_CheckedChanged(object sender, EventArgs e)
@@ -243,6 +248,11 @@ namespace quaravio
             {
                 DecryptFailed(ex);
             }
+        }
+
+        private void cbDecryptVerify_CheckedChanged(object sender, EventArgs e)
+        {
+            txtprivateKeyDecryptionPassword.UseSystemPasswordChar = !cbDecryptVerify.Checked;
         }
 
         private void btnDecryptSAEVerify_Click(object sender, EventArgs e)

@@ -140,34 +140,9 @@ namespace DidiSoft.Pgp
 
         private KeyPairInformation[] Import(Stream input, bool publicKeys, bool privateKeys)
         {
-            List<PgpPublicKeyRing> publics = new List<PgpPublicKeyRing>();
-            List<PgpSecretKeyRing> secrets = new List<PgpSecretKeyRing>();
-            try
-            {
-                Stream decoder = PgpUtilities.GetDecoderStream(input);
-                // An armored input may hold several blocks (a key pair): each ends the factory's data.
-                for (bool more = true; more; )
-                {
-                    PgpObjectFactory factory = new PgpObjectFactory(decoder);
-                    more = false;
-                    for (object item = factory.NextPgpObject(); item != null; item = factory.NextPgpObject())
-                    {
-                        more = true;
-                        if (item is PgpPublicKeyRing && publicKeys)
-                        {
-                            publics.Add((PgpPublicKeyRing)item);
-                        }
-                        if (item is PgpSecretKeyRing && privateKeys)
-                        {
-                            secrets.Add((PgpSecretKeyRing)item);
-                        }
-                    }
-                    more = more && decoder is ArmoredInputStream && !((ArmoredInputStream)decoder).IsEndOfStream();
-                }
-            }
-            catch (Exception ex) when (ex is IOException || ex is PgpException)
-            {
-            }
+            List<PgpObject> rings = ReadKeyRings(input);
+            List<PgpPublicKeyRing> publics = publicKeys ? rings.OfType<PgpPublicKeyRing>().ToList() : new List<PgpPublicKeyRing>();
+            List<PgpSecretKeyRing> secrets = privateKeys ? rings.OfType<PgpSecretKeyRing>().ToList() : new List<PgpSecretKeyRing>();
             if (publics.Count + secrets.Count < 1)
             {
                 throw new NonPGPDataException("The data holds no OpenPGP " + (publicKeys ? privateKeys ? "key." : "public key." : "private key."));
@@ -187,6 +162,47 @@ namespace DidiSoft.Pgp
                 imported.Add(publicRing.GetPublicKey().KeyId);
             }
             return imported.Select(id => Describe(publicRings.GetPublicKeyRing(id))).ToArray();
+        }
+
+        /// <summary>The public and secret key rings of a key file, read as ReadKeyRings reads.</summary>
+        internal static List<PgpObject> ReadKeyFile(string fileName)
+        {
+            using (Stream input = File.OpenRead(fileName))
+            {
+                return ReadKeyRings(input);
+            }
+        }
+
+        /// <summary>
+        /// The public and secret key rings in the data, armored or binary, up to where it stops
+        /// being OpenPGP; none when it never was.
+        /// </summary>
+        private static List<PgpObject> ReadKeyRings(Stream input)
+        {
+            List<PgpObject> rings = new List<PgpObject>();
+            try
+            {
+                Stream decoder = PgpUtilities.GetDecoderStream(input);
+                // An armored input may hold several blocks (a key pair): each ends the factory's data.
+                for (bool more = true; more; )
+                {
+                    PgpObjectFactory factory = new PgpObjectFactory(decoder);
+                    more = false;
+                    for (PgpObject item = factory.NextPgpObject(); item != null; item = factory.NextPgpObject())
+                    {
+                        more = true;
+                        if (item is PgpPublicKeyRing || item is PgpSecretKeyRing)
+                        {
+                            rings.Add(item);
+                        }
+                    }
+                    more = more && decoder is ArmoredInputStream && !((ArmoredInputStream)decoder).IsEndOfStream();
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is PgpException)
+            {
+            }
+            return rings;
         }
     }
 }

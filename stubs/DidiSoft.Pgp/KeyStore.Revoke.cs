@@ -2,6 +2,7 @@
 // key's files and, where the store holds the key, in the KeyStore.
 using System;
 using System.IO;
+using System.Linq;
 using DidiSoft.Pgp.Exceptions;
 using Org.BouncyCastle.Bcpg;
 using Org.BouncyCastle.Bcpg.OpenPgp;
@@ -23,9 +24,9 @@ namespace DidiSoft.Pgp
     {
         /// <summary>
         /// Revokes the key of the public key file with its private key file and password, writes
-        /// the revoked public key back to its file, and revokes the key in this store too when the
-        /// store holds it. WrongPasswordException when the password does not open the private
-        /// key, NonPGPDataException when a file holds no key of its kind.
+        /// the revoked public key back to its file (with the private key it held), and revokes the
+        /// key in this store too when the store holds it. WrongPasswordException when the password
+        /// does not open the private key, NonPGPDataException when a file holds no key of its kind.
         /// </summary>
         public void RevokeKey(string publicKeyFile, string privateKeyFile, string privateKeyPassword, RevocationCode reason)
         {
@@ -53,7 +54,8 @@ namespace DidiSoft.Pgp
             generator.SetHashedSubpackets(subpackets.Generate());
             PgpSignature revocation = generator.GenerateCertification(master);
             publicRing = PgpPublicKeyRing.InsertPublicKey(publicRing, PgpPublicKey.AddCertification(master, revocation));
-            File.WriteAllText(publicKeyFile, Armor(publicRing.GetEncoded()));
+            PgpSecretKeyRing secretRing = ReadKeyFile(publicKeyFile).OfType<PgpSecretKeyRing>().FirstOrDefault();
+            File.WriteAllText(publicKeyFile, Armor(publicRing.GetEncoded()) + (secretRing == null ? string.Empty : Armor(secretRing.GetEncoded())));
             PgpPublicKeyRing stored = publicRings.GetPublicKeyRing(master.KeyId);
             if (stored != null)
             {
@@ -64,24 +66,12 @@ namespace DidiSoft.Pgp
         /// <summary>The first key ring of the type in the file, armored or binary.</summary>
         private static T ReadRevocationRing<T>(string fileName) where T : PgpObject
         {
-            try
+            T ring = ReadKeyFile(fileName).OfType<T>().FirstOrDefault();
+            if (ring == null)
             {
-                using (Stream input = File.OpenRead(fileName))
-                {
-                    PgpObjectFactory factory = new PgpObjectFactory(PgpUtilities.GetDecoderStream(input));
-                    for (PgpObject item = factory.NextPgpObject(); item != null; item = factory.NextPgpObject())
-                    {
-                        if (item is T)
-                        {
-                            return (T)item;
-                        }
-                    }
-                }
+                throw new NonPGPDataException("The file " + fileName + " holds no OpenPGP " + (typeof(T) == typeof(PgpSecretKeyRing) ? "private" : "public") + " key.");
             }
-            catch (Exception ex) when (ex is IOException || ex is PgpException)
-            {
-            }
-            throw new NonPGPDataException("The file " + fileName + " holds no OpenPGP " + (typeof(T) == typeof(PgpSecretKeyRing) ? "private" : "public") + " key.");
+            return ring;
         }
     }
 }

@@ -50,11 +50,18 @@ namespace DidiSoft.Pgp
                     foreach (string path in filesOrFolders.Select(p => p.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar)))
                     {
                         string parent = Path.GetDirectoryName(path) ?? string.Empty;
-                        IEnumerable<string> files = Directory.Exists(path) ? Directory.GetFiles(path, "*", SearchOption.AllDirectories) : new[] { path };
-                        foreach (string file in files)
+                        IEnumerable<string> entries = Directory.Exists(path) ? new[] { path }.Concat(Directory.GetFileSystemEntries(path, "*", SearchOption.AllDirectories)) : new[] { path };
+                        foreach (string item in entries)
                         {
-                            using (Stream entry = zip.CreateEntry(file.Substring(parent.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Replace('\\', '/')).Open())
-                            using (Stream data = File.OpenRead(file))
+                            string name = item.Substring(parent.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Replace('\\', '/');
+                            if (Directory.Exists(item))
+                            {
+                                // A folder is an entry of its own, so that an empty one comes back too.
+                                zip.CreateEntry(name + "/");
+                                continue;
+                            }
+                            using (Stream entry = zip.CreateEntry(name).Open())
+                            using (Stream data = File.OpenRead(item))
                             {
                                 data.CopyTo(entry);
                             }
@@ -93,9 +100,14 @@ namespace DidiSoft.Pgp
                 List<string> written = new List<string>();
                 using (ZipArchive zip = new ZipArchive(plain, ZipArchiveMode.Read))
                 {
-                    foreach (ZipArchiveEntry entry in zip.Entries.Where(e => e.Name.Length > 0))
+                    foreach (ZipArchiveEntry entry in zip.Entries)
                     {
                         string path = Path.Combine(outputFolder, entry.FullName.Replace('/', Path.DirectorySeparatorChar));
+                        if (entry.Name.Length == 0)
+                        {
+                            Directory.CreateDirectory(path);
+                            continue;
+                        }
                         Directory.CreateDirectory(Path.GetDirectoryName(path));
                         using (Stream data = entry.Open())
                         using (Stream output = File.Create(path))

@@ -30,8 +30,8 @@ namespace DidiSoft.Pgp
         /// </summary>
         public void DetachedSignFile(string dataFile, string privateKeyFile, string privateKeyPassword, string outputSignatureFile, bool asciiArmor)
         {
-            PgpSecretKey secretKey = ReadKeyFile(privateKeyFile, input => new PgpSecretKeyRingBundle(input)).GetKeyRings()
-                .Cast<PgpSecretKeyRing>().Select(ring => ring.GetSecretKey()).FirstOrDefault(key => key.IsSigningKey);
+            PgpSecretKey secretKey = KeyStore.ReadKeyFile(privateKeyFile).OfType<PgpSecretKeyRing>()
+                .Select(ring => ring.GetSecretKey()).FirstOrDefault(key => key.IsSigningKey);
             if (secretKey == null)
             {
                 throw new NonPGPDataException("The file holds no OpenPGP private key.");
@@ -65,7 +65,7 @@ namespace DidiSoft.Pgp
             using (Stream data = File.OpenRead(dataFile))
             using (Stream signature = File.OpenRead(signatureFile))
             {
-                return VerifyDetached(data, signature, StoreKey(keyStore));
+                return VerifyDetached(data, signature, keyId => SignerKey(keyStore, keyId));
             }
         }
 
@@ -82,7 +82,7 @@ namespace DidiSoft.Pgp
 
         public SignatureCheckResult DetachedVerifyString(string message, string signature, KeyStore keyStore)
         {
-            return VerifyDetached(new MemoryStream(Encoding.UTF8.GetBytes(message)), new MemoryStream(Encoding.UTF8.GetBytes(signature)), StoreKey(keyStore));
+            return VerifyDetached(new MemoryStream(Encoding.UTF8.GetBytes(message)), new MemoryStream(Encoding.UTF8.GetBytes(signature)), keyId => SignerKey(keyStore, keyId));
         }
 
         private byte[] SignDetached(PgpSecretKey secretKey, PgpPrivateKey privateKey, int signatureType, Stream data, bool asciiArmor)
@@ -143,36 +143,15 @@ namespace DidiSoft.Pgp
             return signature.Verify() ? SignatureCheckResult.SignatureVerified : SignatureCheckResult.SignatureBroken;
         }
 
-        /// <summary>Finds a key of the store by the key ID of its master key.</summary>
-        private static Func<long, PgpPublicKey> StoreKey(KeyStore keyStore)
-        {
-            return keyId => keyStore.FindRing(keyId.ToString("X16"))?.GetPublicKey(keyId);
-        }
-
         /// <summary>The public keys of an OpenPGP key file; NonPGPDataException when it holds none.</summary>
         internal static PgpPublicKeyRingBundle PublicKeys(string publicKeyFile)
         {
-            PgpPublicKeyRingBundle bundle = ReadKeyFile(publicKeyFile, input => new PgpPublicKeyRingBundle(input));
+            PgpPublicKeyRingBundle bundle = new PgpPublicKeyRingBundle(KeyStore.ReadKeyFile(publicKeyFile).OfType<PgpPublicKeyRing>());
             if (bundle.Count == 0)
             {
                 throw new NonPGPDataException("The file holds no OpenPGP public key.");
             }
             return bundle;
-        }
-
-        private static T ReadKeyFile<T>(string keyFile, Func<Stream, T> read)
-        {
-            using (Stream input = File.OpenRead(keyFile))
-            {
-                try
-                {
-                    return read(PgpUtilities.GetDecoderStream(input));
-                }
-                catch (Exception ex) when (ex is IOException || ex is PgpException)
-                {
-                    throw new NonPGPDataException("The file is not an OpenPGP key.");
-                }
-            }
         }
     }
 }

@@ -73,6 +73,7 @@ namespace Security.Tests
                     string folder = NewFolder();
                     string source = Path.Combine(folder, "docs"), encrypted = Path.Combine(folder, "docs.pgp"), target = Path.Combine(folder, "back");
                     Directory.CreateDirectory(Path.Combine(source, "sub"));
+                    Directory.CreateDirectory(Path.Combine(source, "empty"));
                     Directory.CreateDirectory(target);
                     byte[] first = WriteRandom(Path.Combine(source, "first.bin"), 3000);
                     byte[] second = WriteRandom(Path.Combine(source, "sub", "second.bin"), 4000);
@@ -101,6 +102,7 @@ namespace Security.Tests
                     Assert.StartsWith("2 file(s) were decrypted to:\n" + target, boxes.Last);
                     Assert.Equal(first, File.ReadAllBytes(Path.Combine(target, "docs", "first.bin")));
                     Assert.Equal(second, File.ReadAllBytes(Path.Combine(target, "docs", "sub", "second.bin")));
+                    Assert.True(Directory.Exists(Path.Combine(target, "docs", "empty")));
                     Assert.False(File.Exists(Path.Combine(folder, "docs.asc")));
                 }
             });

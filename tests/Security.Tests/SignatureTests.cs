@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DidiSoft.Pgp;
+using Org.BouncyCastle.Bcpg;
 using Org.BouncyCastle.Bcpg.OpenPgp;
 using quaravio;
 using Xunit;
@@ -91,9 +93,9 @@ namespace Security.Tests
                     KeyStore other = new KeyStore();
                     KeyPairInformation key = other.GenerateKeyPair(1024, "Outside Signer <outside@example.com>", KeyAlgorithm.RSA, "key-password",
                         new[] { CompressionAlgorithm.ZIP }, new[] { DidiSoft.Pgp.HashAlgorithm.SHA256 }, new[] { CypherAlgorithm.AES_256 }, 0);
-                    var secretRing = (PgpSecretKeyRing)typeof(KeyPairInformation).GetProperty("SecretKeyRing", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(key);
-                    string secretFile = Path.Combine(Ui.ConfigHome, Guid.NewGuid().ToString("N") + ".gpg");
-                    File.WriteAllBytes(secretFile, secretRing.GetEncoded());
+                    // The program's own key-pair export (a public block, then a private block) is the private key file.
+                    string secretFile = Path.Combine(Ui.ConfigHome, Guid.NewGuid().ToString("N") + ".asc");
+                    other.ExportKeyRing(secretFile, key.KeyIdHex, true);
                     string publicFile = TempFile(".asc", other.ExportPublicKeyAsString(key.KeyIdHex));
                     string data = TempFile(".txt", "Signed outside the store.\n");
                     string signature = data + ".sig";
@@ -149,7 +151,24 @@ namespace Security.Tests
                     Type(form, "txtVarifyPlainMessage", "Meet at one.\nBring the map.");
                     form.Press("btnVerifyDetachedSignedString");
                     Assert.Equal(Broken, boxes.Last);
-                    Assert.Equal(2, boxes.Texts.Count);
+
+                    // A signature made by a sub key, as by a GnuPG key's signing sub key, is found in the store too.
+                    var secretRing = (PgpSecretKeyRing)typeof(KeyPairInformation).GetProperty("SecretKeyRing", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(key);
+                    PgpSecretKey subKey = secretRing.GetSecretKeys().Cast<PgpSecretKey>().Single(k => !k.IsMasterKey);
+                    var generator = new PgpSignatureGenerator(subKey.PublicKey.Algorithm, HashAlgorithmTag.Sha256);
+                    generator.InitSign(PgpSignature.CanonicalTextDocument, subKey.ExtractPrivateKey("key-password".ToCharArray()));
+                    byte[] message = Encoding.UTF8.GetBytes("Meet at noon.\nBring the map.");
+                    generator.Update(message, 0, message.Length);
+                    var armored = new MemoryStream();
+                    using (var armor = new ArmoredOutputStream(armored))
+                    {
+                        generator.Generate().Encode(armor);
+                    }
+                    Type(form, "txtSignedStringSignature", Encoding.ASCII.GetString(armored.ToArray()));
+                    Type(form, "txtVarifyPlainMessage", "Meet at noon.\nBring the map.");
+                    form.Press("btnVerifyDetachedSignedString");
+                    Assert.Equal(Valid, boxes.Last);
+                    Assert.Equal(3, boxes.Texts.Count);
                 }
             });
         }

@@ -1,11 +1,13 @@
+// Stand-in for System.Security's X509Certificate2UI, which Mono does not implement
+// (DisplayCertificate throws NotImplementedException there).
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 
 namespace quaravio
 {
     /// <summary>
-    /// Stands in for System.Security's X509Certificate2UI, which Mono does not implement: code in
-    /// namespace quaravio finds this class first. It shows the certificate's details in a message.
+    /// Code in namespace quaravio finds this class before the framework's. It shows the
+    /// certificate's details in a message.
     /// </summary>
     public static class X509Certificate2UI
     {
