@@ -47,6 +47,7 @@ namespace DidiSoft.Pgp
         {
             MemoryStream data = new MemoryStream();
             input.CopyTo(data);
+            data.Position = 0;
             try
             {
                 Pfx.GetInstance(Asn1Object.FromByteArray(data.ToArray()));
@@ -58,7 +59,7 @@ namespace DidiSoft.Pgp
             Pkcs12Store store;
             try
             {
-                store = new Pkcs12Store(new MemoryStream(data.ToArray()), password.ToCharArray());
+                store = new Pkcs12Store(data, password.ToCharArray());
             }
             catch (IOException)
             {
@@ -70,7 +71,8 @@ namespace DidiSoft.Pgp
                 throw new PGPException("The file holds no private key.");
             }
             X509Certificate certificate = store.GetCertificate(alias).Certificate;
-            if (!(store.GetKey(alias).Key is RsaPrivateCrtKeyParameters))
+            AsymmetricKeyParameter privateKey = store.GetKey(alias).Key;
+            if (!(privateKey is RsaPrivateCrtKeyParameters))
             {
                 throw new PGPException("Only RSA keys can be imported from an X.509 private key file.");
             }
@@ -79,7 +81,7 @@ namespace DidiSoft.Pgp
             string email = subject.GetValueList(X509Name.EmailAddress).Cast<string>().FirstOrDefault();
             string userId = email == null ? name : name + " <" + email + ">";
             PgpKeyPair pair = new PgpKeyPair(PublicKeyAlgorithmTag.RsaGeneral,
-                new AsymmetricCipherKeyPair(certificate.GetPublicKey(), store.GetKey(alias).Key), certificate.NotBefore.ToUniversalTime());
+                new AsymmetricCipherKeyPair(certificate.GetPublicKey(), privateKey), certificate.NotBefore.ToUniversalTime());
             PgpSignatureSubpacketGenerator packets = new PgpSignatureSubpacketGenerator();
             packets.SetKeyFlags(false, PgpKeyFlags.CanCertify | PgpKeyFlags.CanSign | PgpKeyFlags.CanEncryptCommunications | PgpKeyFlags.CanEncryptStorage);
             PgpKeyRingGenerator generator = new PgpKeyRingGenerator(PgpSignature.PositiveCertification, pair, userId,
