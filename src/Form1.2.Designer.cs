@@ -484,7 +484,7 @@ private void InitializeComponentPart5()
 		this.textBox3.Name =  "textBox3";
 		this.textBox3.Size = new System.Drawing.Size( 250, 20 );
 		this.textBox3.TabIndex = 32;
-		this.textBox3.Text =  "ChangeIt";
+		this.textBox3.Text =  "";
 		this.textBox3.UseSystemPasswordChar = true;
 		// 
 		// lblPsw
@@ -502,7 +502,7 @@ private void InitializeComponentPart5()
 		this.txtMasterPassword.Name =  "txtMasterPassword";
 		this.txtMasterPassword.Size = new System.Drawing.Size( 250, 20 );
 		this.txtMasterPassword.TabIndex = 30;
-		this.txtMasterPassword.Text =  "ChangeIt";
+		this.txtMasterPassword.Text =  "";
 		this.txtMasterPassword.UseSystemPasswordChar = true;
 		this.txtMasterPassword.TextChanged += new System.EventHandler(this.txtMasterPassword_TextChanged);
 		// 

@@ -299,9 +299,11 @@ namespace quaravio {
                 frmClipboard objRead = new frmClipboard();
                 if (objRead != null)
                 {
+                    objRead.Dispose();
                     objRead = new frmClipboard();
                 }
                 objRead.ShowDialog();
+                objRead.Dispose();
                 PGPLib objPGPLib = new PGPLib();
                 // With integrity protection on, the library is asked to use integrity-protected
                 // data for archives. This setting is not what makes decryption succeed or fail.

@@ -56,7 +56,7 @@ namespace quaravio
                     if (textBoxE.TextLength < 1)
                     {
                         MessageBox.Show("\"E\" is a mandatory field. Please enter the needed information in \"Issued to (E=):\" field.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        textBoxCN.Focus();
+                        textBoxE.Focus();
                         this.Cursor = Cursors.Default;
                         return;
                     }
@@ -86,42 +86,41 @@ namespace quaravio
                         if (filePathToCert.Length < 1) { MessageBox.Show("PFX save file canceled.", "NO FLIE CREATED", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; }
                         File.WriteAllBytes(filePathToCert, certificate);
 
+                        if (checkBoxInstall.Checked == true)
+                        {
+                            try
+                            {
+                                // The root, intermediate and self-signed branches pass
+                                // only RawData, the public certificate, to
+                                // InstallCertificate. The general, user, e-mail and
+                                // code-signing branches pass the whole PFX bytes instead.
+                                X509Certificate2 publicCert = new X509Certificate2(certificate, aPassword);
+                                byte[] publicKey = publicCert.RawData;
+
+                                InstallCertificate(publicKey, aPassword);
+                                this.Cursor = Cursors.Default;
+                            }
+                            catch (Exception ex)
+                            {
+                                MessageBox.Show(ex.Message);
+                                this.Cursor = Cursors.Default;
+                                return;
+                            }
+                        }
+
                         if (cbSavePublicCert.Checked)
                         {
                             if (MessageBox.Show("Would like to save the PUBLIC Root certificate to a file?", "SAVE CERT FILE", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
                             {
                                 string filePathToCertCER = SaveX509CERFileOnlyDialog();
-                                // By this point the PFX file has already been written. Cancelling
-                                // the public-copy dialog keeps the PFX and skips installation,
-                                // because installing is nested inside the public-copy prompt.
+                                // By this point the PFX file has already been written and, if
+                                // asked for, installed. Cancelling the public-copy dialog keeps both.
                                 if (filePathToCertCER.Length < 1) { MessageBox.Show("CER save file canceled.", "NO FLIE CREATED", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); this.Cursor = Cursors.Default; return; }
 
                                 // The public copy is made by reopening the saved PFX from disk
                                 // with its password. RawData holds only the DER-encoded
                                 // certificate, so the .cer file never contains the private key.
                                 File.WriteAllBytes(filePathToCertCER, new X509Certificate2(filePathToCert, aPassword).RawData);
-
-                                if (checkBoxInstall.Checked == true)
-                                {
-                                    try
-                                    {
-                                        // The root, intermediate and self-signed branches pass
-                                        // only RawData, the public certificate, to
-                                        // InstallCertificate. The general, user, e-mail and
-                                        // code-signing branches pass the whole PFX bytes instead.
-                                        X509Certificate2 publicCert = new X509Certificate2(certificate, aPassword);
-                                        byte[] publicKey = publicCert.RawData;
-
-                                        InstallCertificate(publicKey, aPassword);
-                                        this.Cursor = Cursors.Default;
-                                    }
-                                    catch (Exception ex)
-                                    {
-                                        MessageBox.Show(ex.Message);
-                                        this.Cursor = Cursors.Default;
-                                        return;
-                                    }
-                                }
 
 
 
@@ -204,33 +203,29 @@ namespace quaravio
                     if (filePathToCert.Length < 1) { MessageBox.Show("Intermediate PFX save file canceled.", "NO FLIE CREATED", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; }
                     File.WriteAllBytes(filePathToCert, userCertificate);
 
+                    if (checkBoxInstall.Checked == true)
+                    {
+                        try
+                        {
+                            X509Certificate2 publicCert = new X509Certificate2(userCertificate, aPassword);
+                            byte[] publicKey = publicCert.RawData;
+
+                            InstallCertificate(publicKey, aPassword);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            return;
+                        }
+                    }
+
                     if (cbSavePublicCert.Checked)
                     {
-                        // As in the root branch, installing only happens after the user says Yes
-                        // here and then picks a .cer path.
                         if (MessageBox.Show("Would like to save the PUBLIC Intermediate Root certificate to a file?", "SAVE CERT FILE", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
                         {
                             string filePathToCertCER = SaveX509CERFileOnlyDialog();
                             if (filePathToCertCER.Length < 1) { MessageBox.Show("Intermediate CER save file canceled.", "NO FLIE CREATED", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; }
                             File.WriteAllBytes(filePathToCertCER, new X509Certificate2(filePathToCert, aPassword).RawData);
-
-                            if (checkBoxInstall.Checked == true)
-                            {
-                                try
-                                {
-                                    X509Certificate2 publicCert = new X509Certificate2(userCertificate, aPassword);
-                                    byte[] publicKey = publicCert.RawData;
-
-                                    InstallCertificate(publicKey, aPassword);
-                                    aPassword = "";
-                                    rootPassword = "";
-                                }
-                                catch (Exception ex)
-                                {
-                                    MessageBox.Show(ex.Message);
-                                    return;
-                                }
-                            }
 
                             if (File.Exists(filePathToCertCER) == true)
                             {
@@ -348,8 +343,7 @@ namespace quaravio
                     if (string.IsNullOrEmpty(textBoxPaswdCert.Text))
                     {
                         MessageBox.Show("The password for PFX file is not set!", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        // This branch validates textBoxPaswdCert but moves focus to txtRootPW.
-                        txtRootPW.Focus();
+                        textBoxPaswdCert.Focus();
                         this.Cursor = Cursors.Default;
                         return;
                     }

@@ -25,8 +25,13 @@ namespace Security.Tests
                 {
                     string location = form.Get<string>("strKSLocation");
                     File.Delete(location);
+                    // The front door offers no password of its own.
+                    form.Get<TextBox>("txtUserName").Text = FormAccess.UserName;
+                    form.Press("btnOK");
+                    Assert.Equal("Please enter a Username and Password.", boxes.Last);
+                    Assert.False(File.Exists(location));
                     form.SignIn();
-                    Assert.Empty(boxes.Texts);
+                    Assert.Single(boxes.Texts);
                     Assert.True(File.Exists(location));
                     Assert.Equal("", form.Get<TextBox>("txtMasterPassword").Text);
 

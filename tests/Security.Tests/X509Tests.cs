@@ -50,6 +50,22 @@ namespace Security.Tests
             return new X509Certificate2(path, RootPassword);
         }
 
+        /// <summary>Whether the current user's store holds the certificate; the tests' home keeps Mono's stores.</summary>
+        private static bool Installed(StoreName name, X509Certificate2 certificate)
+        {
+            Assert.StartsWith(Ui.ConfigHome, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
+            var store = new X509Store(name, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            try
+            {
+                return store.Certificates.Find(X509FindType.FindByThumbprint, certificate.Thumbprint, false).Count == 1;
+            }
+            finally
+            {
+                store.Close();
+            }
+        }
+
         private static X509KeyUsageFlags KeyUsages(X509Certificate2 certificate)
         {
             return certificate.Extensions.OfType<X509KeyUsageExtension>().Single().KeyUsages;
@@ -121,6 +137,8 @@ namespace Security.Tests
                     form.Get<TextBox>("textBoxPaswdCert").Text = "ca-pw";
                     form.Get<CheckBox>("checkBoxCertificateSigning").Checked = true;
                     form.Get<CheckBox>("checkBoxCRLSigning").Checked = true;
+                    // Installing does not wait for a public copy.
+                    form.Get<CheckBox>("checkBoxInstall").Checked = true;
                     boxes.Files.Enqueue(Path.Combine(folder, "ca.pfx"));
                     form.Press("buttonGeneratePFX");
 
@@ -130,6 +148,31 @@ namespace Security.Tests
                     Assert.True(saved.HasPrivateKey);
                     Assert.True(IsCa(saved));
                     Assert.Equal(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, KeyUsages(saved));
+                    Assert.True(Installed(StoreName.Root, saved));
+                }
+            });
+        }
+
+        [Fact]
+        public void IntermediateIsSignedByTheLoadedRootAndInstalledWithoutAPublicCopy()
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Form1())
+                using (var boxes = new MessageBoxes())
+                {
+                    string folder = NewFolder();
+                    Choose(form, "rbIRC", "Test Intermediate");
+                    X509Certificate2 root = UseRoot(form, folder);
+                    form.Get<TextBox>("txtUserPW").Text = "int-pw";
+                    form.Get<CheckBox>("checkBoxInstall").Checked = true;
+                    boxes.Files.Enqueue(Path.Combine(folder, "int.pfx"));
+                    form.Press("buttonGeneratePFX");
+
+                    var saved = new X509Certificate2(Path.Combine(folder, "int.pfx"), "int-pw");
+                    Assert.Equal("CN=Test Root", saved.Issuer);
+                    Assert.True(SignedBy(saved, root));
+                    Assert.True(Installed(StoreName.CertificateAuthority, saved));
                 }
             });
         }
