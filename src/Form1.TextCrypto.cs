@@ -395,7 +395,7 @@ namespace quaravio
             }
         }
 
-        /// <summary>The messages of a failed encryption or signing, in the order of Form1.2.cs's catches.</summary>
+        /// <summary>The messages of a failed encryption or signing, in the order of Form1.KeyListMenu.cs's catches.</summary>
         private static void EncryptFailed(Exception ex)
         {
             if (ex is WrongPasswordException)
@@ -408,7 +408,7 @@ namespace quaravio
             }
         }
 
-        /// <summary>The messages of a failed decryption or verification, in the order of Form1.2.cs's catches.</summary>
+        /// <summary>The messages of a failed decryption or verification, in the order of Form1.KeyListMenu.cs's catches.</summary>
         private static void DecryptFailed(Exception ex)
         {
             if (ex is NullReferenceException)
