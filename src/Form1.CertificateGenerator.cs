@@ -95,9 +95,9 @@ namespace quaravio
                                 // InstallCertificate. The general, user, e-mail and
                                 // code-signing branches pass the whole PFX bytes instead.
                                 X509Certificate2 publicCert = new X509Certificate2(certificate, aPassword);
-                                byte[] publicKey = publicCert.RawData;
+                                byte[] publicCertBytes = publicCert.RawData;
 
-                                InstallCertificate(publicKey, aPassword);
+                                InstallCertificate(publicCertBytes, aPassword);
                                 this.Cursor = Cursors.Default;
                             }
                             catch (Exception ex)
@@ -208,9 +208,9 @@ namespace quaravio
                         try
                         {
                             X509Certificate2 publicCert = new X509Certificate2(userCertificate, aPassword);
-                            byte[] publicKey = publicCert.RawData;
+                            byte[] publicCertBytes = publicCert.RawData;
 
-                            InstallCertificate(publicKey, aPassword);
+                            InstallCertificate(publicCertBytes, aPassword);
                         }
                         catch (Exception ex)
                         {
@@ -382,9 +382,9 @@ namespace quaravio
                             try
                             {
                                 X509Certificate2 publicCert = new X509Certificate2(certificate, aPassword);
-                                byte[] publicKey = publicCert.RawData;
+                                byte[] publicCertBytes = publicCert.RawData;
 
-                                InstallCertificate(publicKey, aPassword);
+                                InstallCertificate(publicCertBytes, aPassword);
                             }
                             catch (Exception ex)
                             {

@@ -9,7 +9,7 @@ namespace quaravio
     {
         private void btnBroDataFile_Click(object sender, EventArgs e)
         {
-            string filter = cbEncryptFileExt.SelectedItem == null || cbEncryptFileExt.Text == "*" ? "All files (*.*)|*.*" : cbEncryptFileExt.Text + "|" + cbEncryptFileExt.Text;
+            string filter = cbEncryptFileExt.SelectedItem == null || cbEncryptFileExt.Text == "*" ? AnyFileFilter : cbEncryptFileExt.Text + "|" + cbEncryptFileExt.Text;
             Browse(new OpenFileDialog { Filter = filter }, txtInputFileToEncrypt);
         }
 

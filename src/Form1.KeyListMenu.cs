@@ -147,20 +147,20 @@ namespace quaravio {
                         KeyPairInformation keyPairInformation = keyStore1.GetKey(userid);
                         // The fingerprint is upper-cased, so the same key always yields the same
                         // QR text.
-                        string id = "OpenPGP Key Fingerprint: " + keyPairInformation.Fingerprint.ToUpper();
+                        string fingerprintText = "OpenPGP Key Fingerprint: " + keyPairInformation.Fingerprint.ToUpper();
 
                         if (rbQrFingerP.Checked) {
                             txtQRCode.Text = "";
                             // The old image is cleared before new text is set so a stale QR image
                             // does not stay next to the new value.
                             SetQrImage(null);
-                            txtQRCode.Text = id;
+                            txtQRCode.Text = fingerprintText;
                         } else if (rbQrPubKey.Checked) {
                             string name = keyStore1.GetKey(keyPairInformation.UserId).UserId;
-                            string upper = keyPairInformation.Fingerprint.ToUpper();
+                            string fingerprint = keyPairInformation.Fingerprint.ToUpper();
                             // Comment headers must be set before the export call, because they are
                             // written into the armored block at export time.
-                            keyStore1.AsciiCommentHeaders = new string[]{name, "Fingerprint: " + upper};
+                            keyStore1.AsciiCommentHeaders = new string[]{name, "Fingerprint: " + fingerprint};
                             // The export is by key ID, not by user ID, so it picks the exact key
                             // whose fingerprint was shown.
                             string publicKey = keyStore1.ExportPublicKeyAsString(keyPairInformation.KeyIdHex).ToString();
@@ -235,9 +235,6 @@ namespace quaravio {
 
         private void EncryptClipboardToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                // This store is never opened or read. The encryption itself runs in
-                // EncryptClipboardOnly.
-                KeyStore clipKeyStore = new KeyStore();
                 if (listKeys.SelectedItems.Count > 0) {
                     // Only plain text is taken. Other clipboard formats go to the "No Clipboard
                     // Text" branch.
@@ -258,15 +255,11 @@ namespace quaravio {
                             MessageBox.Show("Sorry, but this Key is Expired or Revoked.");
                             return;
                         }
-                        // The elapsed time is measured but never read. The loop only adds a pause
-                        // of at least 100 ms before the result message.
-                        Stopwatch stopwatch = new Stopwatch();
-                        stopwatch.Start();
+                        // The loop adds a pause of at least 100 ms before the result message.
                         for (int i = 0; i < 100; i++)
                         {
                             Thread.Sleep(1);
                         }
-                        stopwatch.Stop();
                         // Success is judged by the armor header in the returned text. Any other
                         // result, including an empty string, is shown as a failure.
                         if (strEncryptClipboardOnly.Contains("-----BEGIN PGP MESSAGE-----"))
@@ -332,23 +325,22 @@ namespace quaravio {
                     MessageBox.Show("Sorry, but it seems that the password is not correct for the key you selected. Please try again.", "WRONG PASSWORD", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
-                string text1 = System.Windows.Forms.Clipboard.GetText();
+                string clipboardText = System.Windows.Forms.Clipboard.GetText();
                 // Only armor with a BEGIN line and no END line is rejected here. Text without any
                 // armor goes on to DecryptString, which can throw NonPGPDataException, handled
                 // below.
-                if (text1.Contains("-----BEGIN PGP MESSAGE-----") && !text1.Contains("-----END PGP MESSAGE-----"))
+                if (clipboardText.Contains("-----BEGIN PGP MESSAGE-----") && !clipboardText.Contains("-----END PGP MESSAGE-----"))
                 {
                     MessageBox.Show("Sorry, but it looks like I couldn't decrypt content.\n\nThis may not be in an OpenPGP format.", "NOT OPENPGP MESSAGE", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 // Decryption uses the whole store, not only the selected key. The key and password
                 // checks above just give earlier, clearer errors.
-                var decryptedString = objPGPLib.DecryptString(text1, keyStore1, TheSecureString.SecureStringToString(this.SecurePassData(SecureClipboardDecryptPassword)));
+                var decryptedString = objPGPLib.DecryptString(clipboardText, keyStore1, TheSecureString.SecureStringToString(this.SecurePassData(SecureClipboardDecryptPassword)));
                 // Clearing first means the ciphertext never stays beside the plaintext on the
                 // clipboard.
                 System.Windows.Forms.Clipboard.Clear();
                 System.Windows.Forms.Clipboard.SetText(decryptedString);
-                string text2 = System.Windows.Forms.Clipboard.GetText();
                 // This checks only that some text is on the clipboard, not that it is the
                 // decrypted result.
                 if (System.Windows.Forms.Clipboard.ContainsText(TextDataFormat.Text))

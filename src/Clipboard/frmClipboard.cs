@@ -29,7 +29,7 @@ namespace quaravio.Clipboard
 
         private void btnPKP_Click(object sender, EventArgs e)
         {
-            var f1 = new quaravio.Form1();
+            var form = new quaravio.Form1();
             // Only an empty box is refused, so a password of spaces passes. Returning keeps the
             // dialog open with focus back in the box.
             if ((txtPKP.TextLength < 1))
@@ -39,7 +39,7 @@ namespace quaravio.Clipboard
                 return;
             }
 
-            f1.SecurePassData(quaravio.TheSecureString.ToSecureString(txtPKP.Text));
+            form.SecurePassData(quaravio.TheSecureString.ToSecureString(txtPKP.Text));
             this.Close();
         }
 
